@@ -11,7 +11,6 @@ namespace ASP {
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
-    using System.Web.HtmlControls;
     using System.Web.Hosting;
     using System.Web.Profile;
     using System.Web.Security;
@@ -21,7 +20,6 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using System.Web.UI.WebControls.Adapters;
-    using System.Web.UI.DataVisualization.Charting;
     using AjaxControlToolkit;
 
 public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysclplanfrshwaste_master, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {

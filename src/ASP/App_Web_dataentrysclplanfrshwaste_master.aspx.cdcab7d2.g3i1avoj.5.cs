@@ -13,8 +13,6 @@
 
 namespace ASP {
     
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    
     public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysclplanfrshwaste_master, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         
         /// <summary>

@@ -11,22 +11,11 @@ namespace sybevan
     {
         #region SYBEVAN - Initialization & session check
 
-        protected void Page_PreInit(object sender, EventArgs e)
-        {
-            if (HttpContext.Current.Session["userid"] != null)
-            {
-                this.MasterPageFile = HttpContext.Current.Session["mastermenu"].ToString();
-            }
-            else
-            {
-                this.MasterPageFile = "~/Welcome.Master";
-            }
-        }
         #endregion
 
         #region Load Stuff
 
-        protected void Page_Load(object sender, EventArgs e)
+        protected void Page_PreLoad(object sender, EventArgs e)
         {
             this.lblalert.Visible = false;
             if (Session["usr_id"] == null)

@@ -32,7 +32,7 @@ namespace sybevan
                         txtprgcordnm.Text = dt.Rows[0]["programme_coordiantor_nm"] == DBNull.Value ? "0" : dt.Rows[0]["programme_coordiantor_nm"].ToString();
                         txtprgcordcntno.Text = dt.Rows[0]["coordinator_contact_no"] == DBNull.Value ? "0" : dt.Rows[0]["coordinator_contact_no"].ToString();
                         txtnsrqrd.Text = dt.Rows[0]["ns_required"] == DBNull.Value ? "0" : dt.Rows[0]["ns_required"].ToString();
-                        txtnsimpstntrnd.Text = dt.Rows[0]["ns_in_position_trained"] == DBNull.Value ? "0" : dt.Rows[0]["ns_in_position_trained"].ToString();
+                        txtnsinpostrnd.Text = dt.Rows[0]["ns_in_position_trained"] == DBNull.Value ? "0" : dt.Rows[0]["ns_in_position_trained"].ToString();
                         txtsup.Text = dt.Rows[0]["sup"] == DBNull.Value ? "0" : dt.Rows[0]["sup"].ToString();
                         txtsupimpstn.Text = dt.Rows[0]["sup_in_position_trained"] == DBNull.Value ? "0" : dt.Rows[0]["sup_in_position_trained"].ToString();
                         txtgarqrd.Text = dt.Rows[0]["gar_required"] == DBNull.Value ? "0" : dt.Rows[0]["gar_required"].ToString();
@@ -62,7 +62,7 @@ namespace sybevan
 
                         lblmstid.Text = dt.Rows[0]["trn_plan_fws_planid"].ToString();
 
-                        btnsave.Enabled = false;
+                        btnSave.Enabled = false;
                         btnedit.Enabled = true;
                         btndelete.Enabled = true;
 
@@ -72,7 +72,7 @@ namespace sybevan
                         txtprgcordnm.Enabled = false;
                         txtprgcordcntno.Enabled = false;
                         txtnsrqrd.Enabled = false;
-                        txtnsimpstntrnd.Enabled = false;
+                        txtnsinpostrnd.Enabled = false;
                         txtsup.Enabled = false;
                         txtsupimpstn.Enabled = false;
                         txtgarqrd.Enabled = false;
@@ -113,9 +113,9 @@ namespace sybevan
             int userid = Convert.ToInt32(Session["userid"]);
             ddlULB.SelectedValue = Session["Urban_Local_Body_Code"].ToString();
         }
-        protected void btnsave_Click(object sender, EventArgs e)
+        protected void btnSave_Click(object sender, EventArgs e)
         {
-            if (ddlULB.SelectedValue != "0" && txttotal_wards.Text != "" && txtmcplnrnm.Text != "" && txtprgcordnm.Text != "" && txtprgcordcntno.Text != "" && txtnsrqrd.Text != "" && txtnsimpstntrnd.Text != "" && txtsup.Text != "" && txtsupimpstn.Text != "" && txtgarqrd.Text != "" && txtgrimpstn.Text != "" && txtcmprqrd.Text != "" && txtcmprimpstn.Text != "" && txtfkldrqrd.Text != "" && txtfkldimpstn.Text != "" && txtbnqrd.Text != "" && txtbnimpstn.Text != "" && txtbgqrd.Text != "" && txtbgimpstn.Text != "" && txtmacqrd.Text != "" && txtmacimpstn.Text != "" && txthdphpcmp.Text != "" && txthdphdpcmp.Text != "" && txthdphn.Text != "" && txthdmc.Text != "" && txthdnd.Text != "" && txtavprm.Text != "" && txtavb.Text != "" && txtavp.Text != "" && txtavt.Text != "" && txtavpthn.Text != "" && txtavts.Text != "")
+            if (ddlULB.SelectedValue != "0" && txttotal_wards.Text != "" && txtmcplnrnm.Text != "" && txtprgcordnm.Text != "" && txtprgcordcntno.Text != "" && txtnsrqrd.Text != "" && txtnsinpostrnd.Text != "" && txtsup.Text != "" && txtsupimpstn.Text != "" && txtgarqrd.Text != "" && txtgrimpstn.Text != "" && txtcmprqrd.Text != "" && txtcmprimpstn.Text != "" && txtfkldrqrd.Text != "" && txtfkldimpstn.Text != "" && txtbnqrd.Text != "" && txtbnimpstn.Text != "" && txtbgqrd.Text != "" && txtbgimpstn.Text != "" && txtmacqrd.Text != "" && txtmacimpstn.Text != "" && txthdphpcmp.Text != "" && txthdphdpcmp.Text != "" && txthdphn.Text != "" && txthdmc.Text != "" && txthdnd.Text != "" && txtavprm.Text != "" && txtavb.Text != "" && txtavp.Text != "" && txtavt.Text != "" && txtavpthn.Text != "" && txtavts.Text != "")
             {
                 int wardinfo = Convert.ToInt32(txttotal_wards.Text);
                 if (wardinfo < 0)
@@ -144,7 +144,7 @@ namespace sybevan
                 string programme_coordiantor_nm = txtprgcordnm.Text;
                 string coordinator_contact_no = txtprgcordcntno.Text;
                 int ns_required = Convert.ToInt32(txtnsrqrd.Text);
-                int ns_in_position_trained = Convert.ToInt32(txtnsimpstntrnd.Text);
+                int ns_in_position_trained = Convert.ToInt32(txtnsinpostrnd.Text);
                 int sup = Convert.ToInt32(txtsup.Text);
                 int sup_in_position_trained = Convert.ToInt32(txtsupimpstn.Text);
                 int gar_required = Convert.ToInt32(txtgarqrd.Text);
@@ -205,7 +205,7 @@ namespace sybevan
                     txtprgcordcntno.Text = "";
 
                     txtnsrqrd.Text = "";
-                    txtnsimpstntrnd.Text = "";
+                    txtnsinpostrnd.Text = "";
                     txtsup.Text = "";
                     txtsupimpstn.Text = "";
                     txtgarqrd.Text = "";
@@ -247,7 +247,7 @@ namespace sybevan
         }
         protected void btnedit_Click(object sender, EventArgs e)
         {
-            if (ddlULB.SelectedValue != "0" && txttotal_wards.Text != "" && txtmcplnrnm.Text != "" && txtprgcordnm.Text != "" && txtprgcordcntno.Text != "" && txtnsrqrd.Text != "" && txtnsimpstntrnd.Text != "" && txtsup.Text != "" && txtsupimpstn.Text != "" && txtgarqrd.Text != "" && txtgrimpstn.Text != "" && txtcmprqrd.Text != "" && txtcmprimpstn.Text != "" && txtfkldrqrd.Text != "" && txtfkldimpstn.Text != "" && txtbnqrd.Text != "" && txtbnimpstn.Text != "" && txtbgqrd.Text != "" && txtbgimpstn.Text != "" && txtmacqrd.Text != "" && txtmacimpstn.Text != "" && txthdphpcmp.Text != "" && txthdphdpcmp.Text != "" && txthdphn.Text != "" && txthdmc.Text != "" && txthdnd.Text != "" && txtavprm.Text != "" && txtavb.Text != "" && txtavp.Text != "" && txtavt.Text != "" && txtavpthn.Text != "" && txtavts.Text != "")
+            if (ddlULB.SelectedValue != "0" && txttotal_wards.Text != "" && txtmcplnrnm.Text != "" && txtprgcordnm.Text != "" && txtprgcordcntno.Text != "" && txtnsrqrd.Text != "" && txtnsinpostrnd.Text != "" && txtsup.Text != "" && txtsupimpstn.Text != "" && txtgarqrd.Text != "" && txtgrimpstn.Text != "" && txtcmprqrd.Text != "" && txtcmprimpstn.Text != "" && txtfkldrqrd.Text != "" && txtfkldimpstn.Text != "" && txtbnqrd.Text != "" && txtbnimpstn.Text != "" && txtbgqrd.Text != "" && txtbgimpstn.Text != "" && txtmacqrd.Text != "" && txtmacimpstn.Text != "" && txthdphpcmp.Text != "" && txthdphdpcmp.Text != "" && txthdphn.Text != "" && txthdmc.Text != "" && txthdnd.Text != "" && txtavprm.Text != "" && txtavb.Text != "" && txtavp.Text != "" && txtavt.Text != "" && txtavpthn.Text != "" && txtavts.Text != "")
             {
                 int wardinfo = Convert.ToInt32(txttotal_wards.Text);
                 if (wardinfo < 0)
@@ -263,7 +263,7 @@ namespace sybevan
                 string programme_coordiantor_nm = txtprgcordnm.Text;
                 string coordinator_contact_no = txtprgcordcntno.Text;
                 int ns_required = Convert.ToInt32(txtnsrqrd.Text);
-                int ns_in_position_trained = Convert.ToInt32(txtnsimpstntrnd.Text);
+                int ns_in_position_trained = Convert.ToInt32(txtnsinpostrnd.Text);
                 int sup = Convert.ToInt32(txtsup.Text);
                 int sup_in_position_trained = Convert.ToInt32(txtsupimpstn.Text);
                 int gar_required = Convert.ToInt32(txtgarqrd.Text);
@@ -304,7 +304,7 @@ namespace sybevan
                     txtprgcordcntno.Text = "";
 
                     txtnsrqrd.Text = "";
-                    txtnsimpstntrnd.Text = "";
+                    txtnsinpostrnd.Text = "";
                     txtsup.Text = "";
                     txtsupimpstn.Text = "";
                     txtgarqrd.Text = "";
@@ -346,7 +346,7 @@ namespace sybevan
         }
         protected void btndelete_Click(object sender, EventArgs e)
         {
-            if (ddlULB.SelectedValue != "0" && txttotal_wards.Text != "" && txtmcplnrnm.Text != "" && txtprgcordnm.Text != "" && txtprgcordcntno.Text != "" && txtnsrqrd.Text != "" && txtnsimpstntrnd.Text != "" && txtsup.Text != "" && txtsupimpstn.Text != "" && txtgarqrd.Text != "" && txtgrimpstn.Text != "" && txtcmprqrd.Text != "" && txtcmprimpstn.Text != "" && txtfkldrqrd.Text != "" && txtfkldimpstn.Text != "" && txtbnqrd.Text != "" && txtbnimpstn.Text != "" && txtbgqrd.Text != "" && txtbgimpstn.Text != "" && txtmacqrd.Text != "" && txtmacimpstn.Text != "" && txthdphpcmp.Text != "" && txthdphdpcmp.Text != "" && txthdphn.Text != "" && txthdmc.Text != "" && txthdnd.Text != "" && txtavprm.Text != "" && txtavb.Text != "" && txtavp.Text != "" && txtavt.Text != "" && txtavpthn.Text != "" && txtavts.Text != "")
+            if (ddlULB.SelectedValue != "0" && txttotal_wards.Text != "" && txtmcplnrnm.Text != "" && txtprgcordnm.Text != "" && txtprgcordcntno.Text != "" && txtnsrqrd.Text != "" && txtnsinpostrnd.Text != "" && txtsup.Text != "" && txtsupimpstn.Text != "" && txtgarqrd.Text != "" && txtgrimpstn.Text != "" && txtcmprqrd.Text != "" && txtcmprimpstn.Text != "" && txtfkldrqrd.Text != "" && txtfkldimpstn.Text != "" && txtbnqrd.Text != "" && txtbnimpstn.Text != "" && txtbgqrd.Text != "" && txtbgimpstn.Text != "" && txtmacqrd.Text != "" && txtmacimpstn.Text != "" && txthdphpcmp.Text != "" && txthdphdpcmp.Text != "" && txthdphn.Text != "" && txthdmc.Text != "" && txthdnd.Text != "" && txtavprm.Text != "" && txtavb.Text != "" && txtavp.Text != "" && txtavt.Text != "" && txtavpthn.Text != "" && txtavts.Text != "")
             {
                 int trn_plan_fws_planid = Convert.ToInt32(lblmstid.Text);
                 string urban_local_body_code = ddlULB.SelectedValue;
@@ -355,7 +355,7 @@ namespace sybevan
                 string programme_coordiantor_nm = txtprgcordnm.Text;
                 string coordinator_contact_no = txtprgcordcntno.Text;
                 int ns_required = Convert.ToInt32(txtnsrqrd.Text);
-                int ns_in_position_trained = Convert.ToInt32(txtnsimpstntrnd.Text);
+                int ns_in_position_trained = Convert.ToInt32(txtnsinpostrnd.Text);
                 int sup = Convert.ToInt32(txtsup.Text);
                 int sup_in_position_trained = Convert.ToInt32(txtsupimpstn.Text);
                 int gar_required = Convert.ToInt32(txtgarqrd.Text);
@@ -396,7 +396,7 @@ namespace sybevan
                     txtprgcordcntno.Text = "";
 
                     txtnsrqrd.Text = "";
-                    txtnsimpstntrnd.Text = "";
+                    txtnsinpostrnd.Text = "";
                     txtsup.Text = "";
                     txtsupimpstn.Text = "";
                     txtgarqrd.Text = "";
@@ -438,7 +438,7 @@ namespace sybevan
         }
         protected void btncancel_Click(object sender, EventArgs e)
         {
-            Response.Redirect("frshstmstrpln.aspx");
+            Response.Redirect("frshwstmstrpln.aspx");
         }
     }
 }

@@ -1,6 +1,6 @@
 /*
- * Code-behind for the sybevan master page frame whose Page_Load is empty, so the anchors in its
- * designer file keep their markup visibility.
+ * The plan page's own frame: the menu anchors in its designer file, which the page's menu
+ * builders assign, keep their markup visibility.
  */
 using System;
 using System.Web;
@@ -14,12 +14,7 @@ using System.Data.OleDb;
 
 namespace sybevan
 {
-    public partial class dataentrysclplanfrshwaste_master : System.Web.UI.MasterPage
+    public partial class dataentrysclplanfrshwaste_master : System.Web.UI.Page
     {
-        protected void Page_Load(object sender, EventArgs e)
-        {
-
-        }
-
     }
 }
