@@ -25,7 +25,7 @@ public partial class dataentrysclplanfrshwaste_nirmalSathiHHreport : System.Web.
         {
             Response.Redirect("login.aspx");
 
-        } if (Session["level"] != null && Session["level"] != "1")
+        } if (Session["level"] != null && Convert.ToString(Session["level"]) != "1")
         {
             // Runs only when a level is set, because Response.Redirect ends the response in both
             // branches above.
