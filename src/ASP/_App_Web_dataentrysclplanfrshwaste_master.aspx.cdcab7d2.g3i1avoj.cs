@@ -595,11 +595,33 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl137);
             System.Web.UI.LiteralControl @__ctrl138 = this.@__BuildControl__control220();
             @__parser.AddParsedSubObject(@__ctrl138);
-            // UpdatePanel4 follows the full menu. Only its template content takes part in
-            // asynchronous refreshes; everything added after it (the hidden inputs, the button and
-            // the footer) sits outside the panel.
-            System.Web.UI.UpdatePanel @__ctrl139 = this.@__BuildControlUpdatePanel4();
+            // The tab strip follows the full menu, then panelEntry, which holds UpdatePanel4. Only
+            // the panel's template content takes part in asynchronous refreshes; everything added
+            // after it (the data view, the hidden inputs, the buttons and the footer) sits outside.
+            System.Web.UI.LiteralControl @__ctrl601 = this.@__BuildControl__control601();
+            @__parser.AddParsedSubObject(@__ctrl601);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl602 = this.@__BuildControlPrimaryTab();
+            @__parser.AddParsedSubObject(@__ctrl602);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl603 = this.@__BuildControlDetailsTab();
+            @__parser.AddParsedSubObject(@__ctrl603);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl604 = this.@__BuildControlSecondaryTab();
+            @__parser.AddParsedSubObject(@__ctrl604);
+            System.Web.UI.LiteralControl @__ctrl605 = this.@__BuildControl__control605();
+            @__parser.AddParsedSubObject(@__ctrl605);
+            System.Web.UI.WebControls.Label @__ctrl606 = this.@__BuildControllblalert();
+            @__parser.AddParsedSubObject(@__ctrl606);
+            System.Web.UI.WebControls.Label @__ctrl607 = this.@__BuildControltabact();
+            @__parser.AddParsedSubObject(@__ctrl607);
+            System.Web.UI.WebControls.Label @__ctrl608 = this.@__BuildControlcount();
+            @__parser.AddParsedSubObject(@__ctrl608);
+            System.Web.UI.WebControls.Label @__ctrl609 = this.@__BuildControllbltextmissmsg();
+            @__parser.AddParsedSubObject(@__ctrl609);
+            System.Web.UI.WebControls.Button @__ctrl610 = this.@__BuildControlbtnAdd();
+            @__parser.AddParsedSubObject(@__ctrl610);
+            System.Web.UI.WebControls.Panel @__ctrl139 = this.@__BuildControlpanelEntry();
             @__parser.AddParsedSubObject(@__ctrl139);
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl611 = this.@__BuildControldiv_data();
+            @__parser.AddParsedSubObject(@__ctrl611);
             System.Web.UI.LiteralControl @__ctrl140 = this.@__BuildControl__control467();
             @__parser.AddParsedSubObject(@__ctrl140);
             // The four hidden inputs come right after the panel, each followed by a whitespace
@@ -626,6 +648,14 @@ namespace ASP {
             // that closes it, so it must stay between __ctrl149 and __ctrl151.
             System.Web.UI.WebControls.Button @__ctrl150 = this.@__BuildControlbtnSave();
             @__parser.AddParsedSubObject(@__ctrl150);
+            System.Web.UI.WebControls.Label @__ctrl612 = this.@__BuildControllblmstid();
+            @__parser.AddParsedSubObject(@__ctrl612);
+            System.Web.UI.WebControls.Button @__ctrl613 = this.@__BuildControlbtnedit();
+            @__parser.AddParsedSubObject(@__ctrl613);
+            System.Web.UI.WebControls.Button @__ctrl614 = this.@__BuildControlbtndelete();
+            @__parser.AddParsedSubObject(@__ctrl614);
+            System.Web.UI.WebControls.Button @__ctrl615 = this.@__BuildControlbtncancel();
+            @__parser.AddParsedSubObject(@__ctrl615);
             // The last child of the form. The footer and script tags therefore render inside the
             // form element, after all interactive controls.
             System.Web.UI.LiteralControl @__ctrl151 = this.@__BuildControl__control473();

@@ -34,5 +34,13 @@ public partial class dataentrysclplanfrshwaste_master : System.Web.UI.Page
             }
         }
     }
+
+    protected void linkLogout_Click(object sender, EventArgs e)
+    {
+        Session.Clear();
+        Session.RemoveAll();
+        Session.Abandon();
+        Response.Redirect("~/login.aspx");
+    }
 }
 }

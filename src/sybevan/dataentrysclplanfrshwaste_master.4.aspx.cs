@@ -63,6 +63,23 @@ namespace sybevan
             }
         }
 
+        protected void BindLocation()
+        {
+            FreshWaste obj = new FreshWaste();
+            this.ddlULB.DataSource = obj.getulb();
+            this.ddlULB.DataTextField = "urban_local_body_name";
+            this.ddlULB.DataValueField = "urban_local_body_code";
+            this.ddlULB.DataBind();
+            this.ddlULB.Items.Insert(0, new ListItem("--Select--", "0"));
+        }
+
+        protected void BindGriddata()
+        {
+            FreshWaste obj = new FreshWaste();
+            this.ProjectList.DataSource = obj.getfrshwstplanlist();
+            this.ProjectList.DataBind();
+        }
+
         #endregion
     }
 }

@@ -103,6 +103,7 @@ namespace sybevan
         protected global::System.Web.UI.HtmlControls.HtmlAnchor A9;
         protected global::System.Web.UI.HtmlControls.HtmlAnchor A921;
         protected global::System.Web.UI.HtmlControls.HtmlAnchor A922;
+        protected global::System.Web.UI.HtmlControls.HtmlAnchor A923;
         protected global::System.Web.UI.HtmlControls.HtmlAnchor AA31;
         protected global::System.Web.UI.HtmlControls.HtmlAnchor AA32;
         protected global::System.Web.UI.HtmlControls.HtmlAnchor AA33;
@@ -126,6 +127,7 @@ namespace sybevan
         protected global::System.Web.UI.HtmlControls.HtmlAnchor AB52;
         protected global::System.Web.UI.HtmlControls.HtmlAnchor AB53;
         protected global::System.Web.UI.HtmlControls.HtmlGenericControl Li1;
+        protected global::System.Web.UI.HtmlControls.HtmlGenericControl Li4;
 
         // Plan form: text boxes
         protected global::System.Web.UI.WebControls.TextBox txtavb;
@@ -260,6 +262,7 @@ namespace sybevan
         protected global::System.Web.UI.WebControls.CompareValidator CompareValidator51;
         protected global::System.Web.UI.WebControls.CompareValidator CompareValidator52;
         protected global::System.Web.UI.WebControls.CompareValidator CompareValidator53;
+        protected global::System.Web.UI.WebControls.CompareValidator CompareValidator54;
         protected global::System.Web.UI.WebControls.CompareValidator CompareValidator55;
         protected global::System.Web.UI.WebControls.CompareValidator CompareValidator56;
         protected global::System.Web.UI.WebControls.CompareValidator CompareValidator57;
@@ -343,6 +346,7 @@ namespace sybevan
         protected global::System.Web.UI.HtmlControls.HtmlGenericControl SecondaryTab;
         protected global::System.Web.UI.WebControls.Button btnAdd;
         protected global::System.Web.UI.WebControls.Button btnSave;
+        protected global::System.Web.UI.WebControls.Button btncancel;
         protected global::System.Web.UI.WebControls.Button btndelete;
         protected global::System.Web.UI.WebControls.Button btnedit;
         protected global::System.Web.UI.WebControls.Label count;

@@ -29,20 +29,23 @@ public class Browser
         return Post("login.aspx", new Dictionary<string, string> { { "userid", userid }, { "sfname", name }, { "ulb", ulb }, { "level", level } });
     }
 
-    // The page's own fields as rendered: hidden and text inputs, and the selected option of each list.
+    // What a browser posts back: the hidden and text inputs and the selected option of each list,
+    // leaving out disabled ones.
     public Dictionary<string, string> Fields()
     {
         var fields = new Dictionary<string, string>();
         foreach (Match m in Regex.Matches(Html, "<input[^>]*>"))
         {
             string name = Attr(m.Value, "name"), type = Attr(m.Value, "type");
-            if (name != null && (type == "hidden" || type == "text"))
+            if (name != null && (type == "hidden" || type == "text") && !m.Value.Contains("disabled"))
                 fields[name] = WebUtility.HtmlDecode(Attr(m.Value, "value") ?? "");
         }
         foreach (Match m in Regex.Matches(Html, "<select[^>]*name=\"([^\"]+)\"[^>]*>(.*?)</select>", RegexOptions.Singleline))
         {
-            Match selected = Regex.Match(m.Groups[2].Value, "<option[^>]*selected=\"selected\"[^>]*value=\"([^\"]*)\"|<option[^>]*value=\"([^\"]*)\"");
-            fields[m.Groups[1].Value] = selected.Groups[1].Success ? selected.Groups[1].Value : selected.Groups[2].Value;
+            if (m.Value.Substring(0, m.Value.IndexOf('>')).Contains("disabled"))
+                continue;
+            Match selected = Regex.Match(m.Groups[2].Value, "<option selected=\"selected\" value=\"([^\"]*)\"");
+            fields[m.Groups[1].Value] = (selected.Success ? selected : Regex.Match(m.Groups[2].Value, "<option value=\"([^\"]*)\"")).Groups[1].Value;
         }
         return fields;
     }
