@@ -9,10 +9,6 @@ namespace sybevan
 {
     public partial class dataentrysclplanfrshwaste_master : System.Web.UI.Page
     {
-        #region SYBEVAN - Initialization & session check
-
-        #endregion
-
         #region Load Stuff
 
         protected void Page_PreLoad(object sender, EventArgs e)
