@@ -438,7 +438,7 @@ namespace sybevan
         }
         protected void btncancel_Click(object sender, EventArgs e)
         {
-            Response.Redirect("frshwstmstrpln.aspx");
+            Response.Redirect("frshstmstrpln.aspx");
         }
     }
 }

@@ -104,7 +104,7 @@ public class PlanPageTests
         RemovePlans("103", FinancialYear());
         var browser = new Browser();
         Click(browser, FilledForm(browser, "103"), "btnSave", "Save");
-        Assert.EndsWith("frshwstmstrpln.aspx", browser.Location);
+        Assert.EndsWith("frshstmstrpln.aspx", browser.Location);
 
         DataTable saved = data.CheckPlanMasterExist("103", FinancialYear());
         RemovePlans("103", FinancialYear());
@@ -177,7 +177,7 @@ public class PlanPageTests
         Click(browser, fields, "btnedit", "Update");
         DataRow updated = data.getfrshwstplanmst(planid).Rows[0];
         RemovePlans("105", FinancialYear());
-        Assert.EndsWith("frshwstmstrpln.aspx", browser.Location);
+        Assert.EndsWith("frshstmstrpln.aspx", browser.Location);
         for (int i = 0; i < PlanFields.GetLength(0); i++)
             Assert.Equal(row[PlanFields[i, 1]], updated[PlanFields[i, 1]]);
     }
@@ -188,7 +188,7 @@ public class PlanPageTests
         int planid;
         var browser = ViewSavedPlan(out planid);
         Click(browser, browser.Fields(), "btndelete", "Delete");
-        Assert.EndsWith("frshwstmstrpln.aspx", browser.Location);
+        Assert.EndsWith("frshstmstrpln.aspx", browser.Location);
         Assert.Equal(0, data.getfrshwstplanmst(planid).Rows.Count);
     }
 
@@ -197,6 +197,6 @@ public class PlanPageTests
     {
         var browser = new Browser();
         Click(browser, browser.SignIn().Get(PagePath).Fields(), "btncancel", "Cancel");
-        Assert.EndsWith("frshwstmstrpln.aspx", browser.Location);
+        Assert.EndsWith("frshstmstrpln.aspx", browser.Location);
     }
 }
