@@ -23,7 +23,7 @@ namespace sybevan
                     int planid = Convert.ToInt32(Request.QueryString["planid"]);
                     FreshWaste obj = new FreshWaste();
                     DataTable dt = obj.getfrshwstplanmst(planid);
-                    if (dt.Rows.Count > 0)
+                    if (dt.Rows.Count > 0 && Convert.ToInt32(dt.Rows[0]["userid"]) == userid)
                     {
 
                         ddlULB.SelectedValue = dt.Rows[0]["urban_local_body_code"] == DBNull.Value ? "0" : dt.Rows[0]["urban_local_body_code"].ToString();

@@ -150,8 +150,13 @@ public class PlanPageTests
     public void ViewFillsAndLocksFieldsAndEnablesUpdateAndDelete()
     {
         int planid;
-        string html = ViewSavedPlan(out planid).Html;
+        var browser = ViewSavedPlan(out planid);
+        string html = browser.Html;
+        // Another body's user opening the same plan id gets the empty entry form, not the plan.
+        string other = browser.SignIn(ulb: "104", userid: "8").Get(PagePath + "?Page=2&planid=" + planid).Html;
         RemovePlans("105", FinancialYear());
+        Assert.DoesNotContain("planner 105", other);
+        Assert.DoesNotContain("disabled", Tag(other, "btnSave"));
         Assert.Matches("<select[^>]*name=\"ddlULB\"[^>]*(disabled|aspNetDisabled)[^>]*>", html);
         Assert.Contains("<option selected=\"selected\" value=\"105\">", html);
         for (int i = 1; i < PlanFields.GetLength(0); i++)
