@@ -67,7 +67,7 @@ namespace ASP {
             // into its own content container when it creates its children. That places the form's
             // inner controls beneath the panel.
             global::System.Web.UI.CompiledTemplateBuilder @__tmp_ContentTemplate = new global::System.Web.UI.CompiledTemplateBuilder(new global::System.Web.UI.BuildTemplateMethod(this.@__BuildControl__control221));
-            @__ctrl.ContentTemplate = ((global::System.Web.UI.ITemplate)(@__tmp_ContentTemplate));
+            @__ctrl.ContentTemplate = @__tmp_ContentTemplate;
             @__ctrl.ID = "UpdatePanel4";
             // Conditional mode means an asynchronous postback from elsewhere on the page does not
             // re-render this panel. It refreshes only when one of its own triggers or child

@@ -9,12 +9,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                </td>\r\n\r\n                                                <td style=\"text-align: left; width:400px;\" >\r\n                                                    <b>Start Date  : </b> </td><td align=\"left\">\r\n                                                         <!-- Ajax control for date control -->\r\n                                                    ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 85271;
-            __stmtData[3] = 400;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 85271, 400, true });
             return __ctrl;
         }
         
@@ -29,12 +24,7 @@ namespace ASP {
             __ctrl.TargetControlID = "txtsipu_work_startdt";
             __ctrl.Format = "dd/MM/yyyy";
             __ctrl.PopupButtonID = "ImageButton235";
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 85671;
-            __stmtData[3] = 286;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 85671, 286, false });
             return __ctrl;
         }
         
@@ -43,12 +33,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("                            \r\n                                                <!-- Ajax control for Watermark textbox -->\r\n                                                ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 85957;
-            __stmtData[3] = 171;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 85957, 171, true });
             return __ctrl;
         }
         
@@ -62,12 +47,7 @@ namespace ASP {
             __ctrl.ID = "TextBoxWatermarkExtender235";
             __ctrl.TargetControlID = "txtsipu_work_startdt";
             __ctrl.WatermarkText = "dd/mm/yyyy";
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 86128;
-            __stmtData[3] = 340;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 86128, 340, false });
             return __ctrl;
         }
         
@@ -76,12 +56,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n\r\n                                                ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 86468;
-            __stmtData[3] = 52;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 86468, 52, true });
             return __ctrl;
         }
         
@@ -94,12 +69,7 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this.Page);
             __ctrl.ID = "txtsipu_work_startdt";
             __ctrl.Attributes["style"] = "width: 90px;";
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 86520;
-            __stmtData[3] = 89;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 86520, 89, false });
             return __ctrl;
         }
         
@@ -112,12 +82,7 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this.Page);
             __ctrl.ID = "ImageButton235";
             __ctrl.ImageUrl = "~/images/cal.gif";
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 86609;
-            __stmtData[3] = 148;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 86609, 148, false });
             return __ctrl;
         }
         
@@ -126,12 +91,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" <!--DOB selection image -->\r\n                                               </td>\r\n\r\n                                               \r\n                                                 \r\n                                            </tr>\r\n\r\n                                            <tr height=\"60px\">\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Progress (In %)  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 86757;
-            __stmtData[3] = 556;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 86757, 556, true });
             return __ctrl;
         }
         
@@ -147,12 +107,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 87313;
-            __stmtData[3] = 133;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 87313, 133, false });
             return __ctrl;
         }
         
@@ -161,12 +116,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 87446;
-            __stmtData[3] = 57;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 87446, 57, true });
             return __ctrl;
         }
         
@@ -184,12 +134,7 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 87503;
-            __stmtData[3] = 231;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 87503, 231, false });
             return __ctrl;
         }
         
@@ -198,12 +143,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("         \r\n                                                </td>\r\n\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Work completed (Yes/No)  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 87734;
-            __stmtData[3] = 329;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 87734, 329, true });
             return __ctrl;
         }
         
@@ -247,12 +187,7 @@ namespace ASP {
             __ctrl.Font.Bold = true;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(14D, System.Web.UI.WebControls.UnitType.Pixel));
             this.__BuildControl__control354(__ctrl.Items);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 88063;
-            __stmtData[3] = 591;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 88063, 591, false });
             return __ctrl;
         }
         
@@ -261,12 +196,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                </td>\r\n\r\n                                               \r\n                                                 \r\n                                            </tr>\r\n\r\n                                            <tr height=\"60px\">\r\n                                               \r\n                                                 <td style=\"text-align: left; width:400px;\" >\r\n                                                    <b>End/Complete Date  : </b> </td><td align=\"left\">\r\n                                                         <!-- Ajax control for date control -->\r\n                                                    ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 88654;
-            __stmtData[3] = 674;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 88654, 674, true });
             return __ctrl;
         }
         
@@ -281,12 +211,7 @@ namespace ASP {
             __ctrl.TargetControlID = "txtsipu_work_enddt";
             __ctrl.Format = "dd/MM/yyyy";
             __ctrl.PopupButtonID = "ImageButton236";
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 89328;
-            __stmtData[3] = 284;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 89328, 284, false });
             return __ctrl;
         }
         
@@ -295,12 +220,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("                            \r\n                                                <!-- Ajax control for Watermark textbox -->\r\n                                                ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 89612;
-            __stmtData[3] = 171;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 89612, 171, true });
             return __ctrl;
         }
         
@@ -314,12 +234,7 @@ namespace ASP {
             __ctrl.ID = "TextBoxWatermarkExtender236";
             __ctrl.TargetControlID = "txtsipu_work_enddt";
             __ctrl.WatermarkText = "dd/mm/yyyy";
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 89783;
-            __stmtData[3] = 338;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 89783, 338, false });
             return __ctrl;
         }
         
@@ -328,12 +243,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n\r\n                                                ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 90121;
-            __stmtData[3] = 52;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 90121, 52, true });
             return __ctrl;
         }
         
@@ -346,12 +256,7 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this.Page);
             __ctrl.ID = "txtsipu_work_enddt";
             __ctrl.Attributes["style"] = "width: 90px;";
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 90173;
-            __stmtData[3] = 87;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 90173, 87, false });
             return __ctrl;
         }
         
@@ -364,12 +269,7 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this.Page);
             __ctrl.ID = "ImageButton236";
             __ctrl.ImageUrl = "~/images/cal.gif";
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 90260;
-            __stmtData[3] = 148;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 90260, 148, false });
             return __ctrl;
         }
         
@@ -378,12 +278,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" <!--DOB selection image -->\r\n                                               </td>\r\n\r\n                                               <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Composting - Capacity (In MT): </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 90408;
-            __stmtData[3] = 350;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 90408, 350, true });
             return __ctrl;
         }
         
@@ -399,12 +294,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 90758;
-            __stmtData[3] = 132;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 90758, 132, false });
             return __ctrl;
         }
         
@@ -413,12 +303,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 90890;
-            __stmtData[3] = 57;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 90890, 57, true });
             return __ctrl;
         }
         
@@ -436,12 +321,7 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 90947;
-            __stmtData[3] = 229;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 90947, 229, false });
             return __ctrl;
         }
         
@@ -450,12 +330,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("         \r\n                                                </td>\r\n                                                 \r\n                                            </tr>\r\n\r\n                                             <tr height=\"60px\">\r\n                                               \r\n                                                 <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Present Composting (In MT) : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 91176;
-            __stmtData[3] = 548;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 91176, 548, true });
             return __ctrl;
         }
         
@@ -471,12 +346,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 91724;
-            __stmtData[3] = 134;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 91724, 134, false });
             return __ctrl;
         }
         
@@ -485,12 +355,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 91858;
-            __stmtData[3] = 57;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 91858, 57, true });
             return __ctrl;
         }
         
@@ -508,12 +373,7 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 91915;
-            __stmtData[3] = 231;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 91915, 231, false });
             return __ctrl;
         }
         
@@ -522,12 +382,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("         \r\n                                                </td>\r\n\r\n                                               <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>MRF - Capacity  (In MT): </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 92146;
-            __stmtData[3] = 326;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 92146, 326, true });
             return __ctrl;
         }
         
@@ -543,12 +398,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 92472;
-            __stmtData[3] = 131;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 92472, 131, false });
             return __ctrl;
         }
         
@@ -557,12 +407,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 92603;
-            __stmtData[3] = 57;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 92603, 57, true });
             return __ctrl;
         }
         
@@ -580,12 +425,7 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 92660;
-            __stmtData[3] = 228;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 92660, 228, false });
             return __ctrl;
         }
         
@@ -594,12 +434,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("         \r\n                                                </td>\r\n                                                 \r\n                                            </tr>\r\n\r\n                                            <tr height=\"60px\">\r\n                                               \r\n                                                 <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Remarks : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 92888;
-            __stmtData[3] = 528;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 92888, 528, true });
             return __ctrl;
         }
         
@@ -615,12 +450,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 93416;
-            __stmtData[3] = 131;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 93416, 131, false });
             return __ctrl;
         }
         
@@ -629,12 +459,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       \r\n                                                </td>\r\n\r\n                                               <td style=\"text-align: left; width:600px; \">\r\n                                                    </td><td align=\"left\" >\r\n                                                      \r\n                                                </td>\r\n                                                 \r\n                                            </tr>\r\n\r\n                                            <tr>\r\n                                                <td align=\"center\" bgcolor=\"#003366\" colspan=\"4\" style=\"height: 40px;\">\r\n                                                    <font color=\"#fff\"><b>Setting up of Fresh Waste Processing Plant</b></font>\r\n                                                </td>\r\n                                            </tr>\r\n\r\n\r\n                                             <tr height=\"60px\">\r\n                                               \r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Tender Finalized  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 93547;
-            __stmtData[3] = 1279;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 93547, 1279, true });
             return __ctrl;
         }
         
@@ -678,12 +503,7 @@ namespace ASP {
             __ctrl.Font.Bold = true;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(14D, System.Web.UI.WebControls.UnitType.Pixel));
             this.__BuildControl__control368(__ctrl.Items);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 94826;
-            __stmtData[3] = 591;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 94826, 591, false });
             return __ctrl;
         }
     }

@@ -9,12 +9,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                        <table style=\"width: 100%;\">\r\n                                            <tr height=\"60px\">\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>ULB  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 35211;
-            __stmtData[3] = 377;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 35211, 377, true });
             return __ctrl;
         }
         
@@ -29,12 +24,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Width = new System.Web.UI.WebControls.Unit(140D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 35588;
-            __stmtData[3] = 173;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 35588, 173, false });
             return __ctrl;
         }
         
@@ -43,12 +33,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Total Number of Wards  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 35761;
-            __stmtData[3] = 319;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 35761, 319, true });
             return __ctrl;
         }
         
@@ -64,12 +49,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 36080;
-            __stmtData[3] = 130;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 36080, 130, false });
             return __ctrl;
         }
         
@@ -78,12 +58,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n                                            </tr>\r\n\r\n                                            <tr height=\"60px\">\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Micro Planner's Name  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 36210;
-            __stmtData[3] = 433;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 36210, 433, true });
             return __ctrl;
         }
         
@@ -99,12 +74,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 36643;
-            __stmtData[3] = 127;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 36643, 127, false });
             return __ctrl;
         }
         
@@ -113,12 +83,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Programme Coordinator's Name  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 36770;
-            __stmtData[3] = 326;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 36770, 326, true });
             return __ctrl;
         }
         
@@ -134,12 +99,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 37096;
-            __stmtData[3] = 128;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 37096, 128, false });
             return __ctrl;
         }
         
@@ -148,12 +108,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n                                            </tr>\r\n\r\n                                            <tr height=\"60px\">\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Coordinator's Contact Number  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 37224;
-            __stmtData[3] = 441;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 37224, 441, true });
             return __ctrl;
         }
         
@@ -169,12 +124,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 37665;
-            __stmtData[3] = 131;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 37665, 131, false });
             return __ctrl;
         }
         
@@ -183,12 +133,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    </td><td align=\"left\" >\r\n                                                      \r\n                                                </td>\r\n                                            </tr>\r\n\r\n                                            <tr height=\"60px\">\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Nirmal Sathi-Required  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 37796;
-            __stmtData[3] = 718;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 37796, 718, true });
             return __ctrl;
         }
         
@@ -204,12 +149,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 38514;
-            __stmtData[3] = 125;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 38514, 125, false });
             return __ctrl;
         }
         
@@ -218,12 +158,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 38639;
-            __stmtData[3] = 57;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 38639, 57, true });
             return __ctrl;
         }
         
@@ -241,12 +176,7 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 38696;
-            __stmtData[3] = 224;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 38696, 224, false });
             return __ctrl;
         }
         
@@ -255,12 +185,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Nirmal Sathi-In Position - Trained  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 38920;
-            __stmtData[3] = 332;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 38920, 332, true });
             return __ctrl;
         }
         
@@ -269,12 +194,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n\r\n                                                <td style=\"text-align: left; width:400px;\" >\r\n                                                    <b>Expected date for taking possession of a land for SWM Processing  : </b> </td><td align=\"left\">\r\n                                                         <!-- Ajax control for date control -->\r\n                                                    ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 74897;
-            __stmtData[3] = 455;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 74897, 455, true });
             return __ctrl;
         }
         
@@ -289,12 +209,7 @@ namespace ASP {
             __ctrl.TargetControlID = "txtdexpecteddatetkposslnd";
             __ctrl.Format = "dd/MM/yyyy";
             __ctrl.PopupButtonID = "imgCalender11";
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 75352;
-            __stmtData[3] = 289;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 75352, 289, false });
             return __ctrl;
         }
         
@@ -303,12 +218,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("                            \r\n                                                <!-- Ajax control for Watermark textbox -->\r\n                                                ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 75641;
-            __stmtData[3] = 171;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 75641, 171, true });
             return __ctrl;
         }
         
@@ -322,12 +232,7 @@ namespace ASP {
             __ctrl.ID = "TextBoxWatermarkExtender15";
             __ctrl.TargetControlID = "txtdexpecteddatetkposslnd";
             __ctrl.WatermarkText = "dd/mm/yyyy";
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 75812;
-            __stmtData[3] = 344;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 75812, 344, false });
             return __ctrl;
         }
         
@@ -336,12 +241,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n\r\n                                                ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 76156;
-            __stmtData[3] = 52;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 76156, 52, true });
             return __ctrl;
         }
         
@@ -354,12 +254,7 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this.Page);
             __ctrl.ID = "txtdexpecteddatetkposslnd";
             __ctrl.Attributes["style"] = "width: 90px;";
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 76208;
-            __stmtData[3] = 94;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 76208, 94, false });
             return __ctrl;
         }
         
@@ -372,12 +267,7 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this.Page);
             __ctrl.ID = "imgCalender11";
             __ctrl.ImageUrl = "~/images/cal.gif";
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 76302;
-            __stmtData[3] = 147;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 76302, 147, false });
             return __ctrl;
         }
         
@@ -386,12 +276,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" <!--DOB selection image -->\r\n                                                </td>\r\n                                            </tr>\r\n\r\n                                            <tr height=\"60px\">\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Area of the land to get possession (in acre)  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 76449;
-            __stmtData[3] = 484;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 76449, 484, true });
             return __ctrl;
         }
         
@@ -407,12 +292,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 76933;
-            __stmtData[3] = 133;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 76933, 133, false });
             return __ctrl;
         }
         
@@ -421,12 +301,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 77066;
-            __stmtData[3] = 57;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 77066, 57, true });
             return __ctrl;
         }
         
@@ -444,12 +319,7 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 77123;
-            __stmtData[3] = 231;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 77123, 231, false });
             return __ctrl;
         }
         
@@ -458,12 +328,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    </td><td align=\"left\" >\r\n                                                      \r\n                                                </td>\r\n                                            </tr>\r\n\r\n                                            <tr>\r\n                                                <td align=\"center\" bgcolor=\"#003366\" colspan=\"4\" style=\"height: 40px;\">\r\n                                                    <font color=\"#fff\"><b>Setting up of Interim Processing Unit</b></font>\r\n                                                </td>\r\n                                            </tr>\r\n\r\n                                            <tr height=\"60px\">\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Sanction No  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 77354;
-            __stmtData[3] = 1111;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 77354, 1111, true });
             return __ctrl;
         }
         
@@ -479,12 +344,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 78465;
-            __stmtData[3] = 131;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 78465, 131, false });
             return __ctrl;
         }
         
@@ -493,12 +353,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n\r\n                                                <td style=\"text-align: left; width:400px;\" >\r\n                                                    <b>Sanction Date  : </b> </td><td align=\"left\">\r\n                                                         <!-- Ajax control for date control -->\r\n                                                    ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 78596;
-            __stmtData[3] = 404;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 78596, 404, true });
             return __ctrl;
         }
         
@@ -513,12 +368,7 @@ namespace ASP {
             __ctrl.TargetControlID = "txtsipu_sanc_date";
             __ctrl.Format = "dd/MM/yyyy";
             __ctrl.PopupButtonID = "ImageButton234";
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 79000;
-            __stmtData[3] = 283;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 79000, 283, false });
             return __ctrl;
         }
         
@@ -527,12 +377,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("                            \r\n                                                <!-- Ajax control for Watermark textbox -->\r\n                                                ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 79283;
-            __stmtData[3] = 171;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 79283, 171, true });
             return __ctrl;
         }
         
@@ -546,12 +391,7 @@ namespace ASP {
             __ctrl.ID = "TextBoxWatermarkExtender234";
             __ctrl.TargetControlID = "txtsipu_sanc_date";
             __ctrl.WatermarkText = "dd/mm/yyyy";
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 79454;
-            __stmtData[3] = 337;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 79454, 337, false });
             return __ctrl;
         }
         
@@ -560,12 +400,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n\r\n                                                ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 79791;
-            __stmtData[3] = 52;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 79791, 52, true });
             return __ctrl;
         }
         
@@ -578,12 +413,7 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this.Page);
             __ctrl.ID = "txtsipu_sanc_date";
             __ctrl.Attributes["style"] = "width: 90px;";
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 79843;
-            __stmtData[3] = 86;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 79843, 86, false });
             return __ctrl;
         }
         
@@ -596,12 +426,7 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this.Page);
             __ctrl.ID = "ImageButton234";
             __ctrl.ImageUrl = "~/images/cal.gif";
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 79929;
-            __stmtData[3] = 148;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 79929, 148, false });
             return __ctrl;
         }
         
@@ -610,12 +435,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" <!--DOB selection image -->\r\n                                                </td>\r\n                                            </tr>\r\n\r\n                                            <tr height=\"60px\">\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Sanction Amount  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 80077;
-            __stmtData[3] = 455;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 80077, 455, true });
             return __ctrl;
         }
         
@@ -631,12 +451,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 80532;
-            __stmtData[3] = 132;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 80532, 132, false });
             return __ctrl;
         }
         
@@ -645,12 +460,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 80664;
-            __stmtData[3] = 57;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 80664, 57, true });
             return __ctrl;
         }
         
@@ -668,12 +478,7 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 80721;
-            __stmtData[3] = 230;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 80721, 230, false });
             return __ctrl;
         }
         
@@ -682,12 +487,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Fund Received  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 80951;
-            __stmtData[3] = 311;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 80951, 311, true });
             return __ctrl;
         }
         
@@ -703,12 +503,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 81262;
-            __stmtData[3] = 133;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 81262, 133, false });
             return __ctrl;
         }
         
@@ -717,12 +512,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 81395;
-            __stmtData[3] = 57;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 81395, 57, true });
             return __ctrl;
         }
         
@@ -740,12 +530,7 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 81452;
-            __stmtData[3] = 231;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 81452, 231, false });
             return __ctrl;
         }
         
@@ -754,12 +539,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n                                            </tr>\r\n\r\n                                            <tr height=\"60px\">\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Tender Finalized  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 81683;
-            __stmtData[3] = 429;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 81683, 429, true });
             return __ctrl;
         }
         
@@ -803,12 +583,7 @@ namespace ASP {
             __ctrl.Font.Bold = true;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(14D, System.Web.UI.WebControls.UnitType.Pixel));
             this.__BuildControl__control337(__ctrl.Items);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 82112;
-            __stmtData[3] = 591;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 82112, 591, false });
             return __ctrl;
         }
         
@@ -817,12 +592,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Work Order Issued  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 82703;
-            __stmtData[3] = 315;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 82703, 315, true });
             return __ctrl;
         }
         
@@ -866,12 +636,7 @@ namespace ASP {
             __ctrl.Font.Bold = true;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(14D, System.Web.UI.WebControls.UnitType.Pixel));
             this.__BuildControl__control341(__ctrl.Items);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 83018;
-            __stmtData[3] = 592;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 83018, 592, false });
             return __ctrl;
         }
         
@@ -880,12 +645,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n                                            </tr>\r\n\r\n                                            <tr height=\"60px\">\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Work started (Yes/No)  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 83610;
-            __stmtData[3] = 434;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 83610, 434, true });
             return __ctrl;
         }
         
@@ -929,12 +689,7 @@ namespace ASP {
             __ctrl.Font.Bold = true;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(14D, System.Web.UI.WebControls.UnitType.Pixel));
             this.__BuildControl__control345(__ctrl.Items);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 84044;
-            __stmtData[3] = 590;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 84044, 590, false });
             return __ctrl;
         }
         
@@ -951,12 +706,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n                                            </tr>\r\n                                        </table>\r\n                                ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 132266;
-            __stmtData[3] = 191;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 132266, 191, true });
             return __ctrl;
         }
         
@@ -965,12 +715,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n                                            </tr>\r\n\r\n                                            <tr height=\"60px\">\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Sup  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 41267;
-            __stmtData[3] = 416;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 41267, 416, true });
             return __ctrl;
         }
         
@@ -986,12 +731,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 41683;
-            __stmtData[3] = 122;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 41683, 122, false });
             return __ctrl;
         }
         
@@ -1000,12 +740,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 41805;
-            __stmtData[3] = 57;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 41805, 57, true });
             return __ctrl;
         }
         
@@ -1023,12 +758,7 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 41862;
-            __stmtData[3] = 221;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 41862, 221, false });
             return __ctrl;
         }
         
@@ -1037,12 +767,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Sup In Position Trained  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 42083;
-            __stmtData[3] = 321;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 42083, 321, true });
             return __ctrl;
         }
         
@@ -1058,12 +783,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 42404;
-            __stmtData[3] = 128;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 42404, 128, false });
             return __ctrl;
         }
         
@@ -1072,12 +792,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 42532;
-            __stmtData[3] = 57;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 42532, 57, true });
             return __ctrl;
         }
         
@@ -1095,12 +810,7 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 42589;
-            __stmtData[3] = 227;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 42589, 227, false });
             return __ctrl;
         }
         
@@ -1109,12 +819,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n                                            </tr>\r\n\r\n                                            <tr height=\"60px\">\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Gar Required  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 42816;
-            __stmtData[3] = 425;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 42816, 425, true });
             return __ctrl;
         }
         
@@ -1130,12 +835,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 43241;
-            __stmtData[3] = 125;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 43241, 125, false });
             return __ctrl;
         }
         
@@ -1144,12 +844,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 43366;
-            __stmtData[3] = 57;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 43366, 57, true });
             return __ctrl;
         }
         
@@ -1167,12 +862,7 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 43423;
-            __stmtData[3] = 224;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 43423, 224, false });
             return __ctrl;
         }
         
@@ -1181,12 +871,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Gar In Position Trained  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 43647;
-            __stmtData[3] = 321;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 43647, 321, true });
             return __ctrl;
         }
         
@@ -1202,12 +887,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 43968;
-            __stmtData[3] = 127;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 43968, 127, false });
             return __ctrl;
         }
         
@@ -1216,12 +896,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 44095;
-            __stmtData[3] = 57;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 44095, 57, true });
             return __ctrl;
         }
         
@@ -1239,12 +914,7 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 44152;
-            __stmtData[3] = 227;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 44152, 227, false });
             return __ctrl;
         }
         
@@ -1253,12 +923,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n                                            </tr>\r\n\r\n                                            <tr height=\"60px\">\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Compressor Required  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 44379;
-            __stmtData[3] = 432;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 44379, 432, true });
             return __ctrl;
         }
         
@@ -1274,12 +939,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 44811;
-            __stmtData[3] = 126;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 44811, 126, false });
             return __ctrl;
         }
         
@@ -1288,12 +948,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 44937;
-            __stmtData[3] = 57;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 44937, 57, true });
             return __ctrl;
         }
         
@@ -1311,12 +966,7 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 44994;
-            __stmtData[3] = 226;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 44994, 226, false });
             return __ctrl;
         }
         
@@ -1325,12 +975,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Compressor In Position Trained  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 45220;
-            __stmtData[3] = 328;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 45220, 328, true });
             return __ctrl;
         }
         
@@ -1346,12 +991,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 45548;
-            __stmtData[3] = 129;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 45548, 129, false });
             return __ctrl;
         }
         
@@ -1360,12 +1000,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 45677;
-            __stmtData[3] = 57;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 45677, 57, true });
             return __ctrl;
         }
         
@@ -1383,12 +1018,7 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 45734;
-            __stmtData[3] = 229;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 45734, 229, false });
             return __ctrl;
         }
         
@@ -1397,12 +1027,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n                                            </tr>\r\n\r\n                                            <tr height=\"60px\">\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Forklad Required  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 45963;
-            __stmtData[3] = 429;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 45963, 429, true });
             return __ctrl;
         }
         
@@ -1418,12 +1043,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 46392;
-            __stmtData[3] = 127;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 46392, 127, false });
             return __ctrl;
         }
         
@@ -1432,12 +1052,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 46519;
-            __stmtData[3] = 57;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 46519, 57, true });
             return __ctrl;
         }
         
@@ -1455,12 +1070,7 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 46576;
-            __stmtData[3] = 227;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 46576, 227, false });
             return __ctrl;
         }
         
@@ -1469,12 +1079,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Forklad In Position Trained  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 46803;
-            __stmtData[3] = 325;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 46803, 325, true });
             return __ctrl;
         }
         
@@ -1490,12 +1095,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 47128;
-            __stmtData[3] = 129;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 47128, 129, false });
             return __ctrl;
         }
         
@@ -1504,12 +1104,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 47257;
-            __stmtData[3] = 57;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 47257, 57, true });
             return __ctrl;
         }
         
@@ -1527,12 +1122,7 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 47314;
-            __stmtData[3] = 229;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 47314, 229, false });
             return __ctrl;
         }
         
@@ -1541,12 +1131,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n                                            </tr>\r\n\r\n                                            <tr height=\"60px\">\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Bins Required  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 47543;
-            __stmtData[3] = 426;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 47543, 426, true });
             return __ctrl;
         }
         
@@ -1562,12 +1147,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 47969;
-            __stmtData[3] = 124;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 47969, 124, false });
             return __ctrl;
         }
         
@@ -1576,12 +1156,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 48093;
-            __stmtData[3] = 57;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 48093, 57, true });
             return __ctrl;
         }
         
@@ -1599,12 +1174,7 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 48150;
-            __stmtData[3] = 224;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 48150, 224, false });
             return __ctrl;
         }
         
@@ -1613,12 +1183,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Bins Provided  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 48374;
-            __stmtData[3] = 311;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 48374, 311, true });
             return __ctrl;
         }
         
@@ -1634,12 +1199,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 48685;
-            __stmtData[3] = 127;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 48685, 127, false });
             return __ctrl;
         }
         
@@ -1648,12 +1208,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 48812;
-            __stmtData[3] = 57;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 48812, 57, true });
             return __ctrl;
         }
         
@@ -1671,12 +1226,7 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 48869;
-            __stmtData[3] = 227;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 48869, 227, false });
             return __ctrl;
         }
         
@@ -1685,12 +1235,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n                                            </tr>\r\n\r\n                                            <tr height=\"60px\">\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Bags Required  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 49096;
-            __stmtData[3] = 426;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 49096, 426, true });
             return __ctrl;
         }
         
@@ -1706,12 +1251,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 49522;
-            __stmtData[3] = 124;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 49522, 124, false });
             return __ctrl;
         }
         
@@ -1720,12 +1260,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 49646;
-            __stmtData[3] = 57;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 49646, 57, true });
             return __ctrl;
         }
         
@@ -1743,12 +1278,7 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 49703;
-            __stmtData[3] = 224;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 49703, 224, false });
             return __ctrl;
         }
         
@@ -1757,12 +1287,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Bags Provided  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 49927;
-            __stmtData[3] = 311;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 49927, 311, true });
             return __ctrl;
         }
         
@@ -1778,12 +1303,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 50238;
-            __stmtData[3] = 127;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 50238, 127, false });
             return __ctrl;
         }
         
@@ -1792,12 +1312,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 50365;
-            __stmtData[3] = 57;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 50365, 57, true });
             return __ctrl;
         }
         
@@ -1815,12 +1330,7 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 50422;
-            __stmtData[3] = 227;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 50422, 227, false });
             return __ctrl;
         }
         
@@ -1829,12 +1339,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n                                            </tr>\r\n\r\n                                            <tr height=\"60px\">\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Machineries Required  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 50649;
-            __stmtData[3] = 433;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 50649, 433, true });
             return __ctrl;
         }
         
@@ -1850,12 +1355,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 51082;
-            __stmtData[3] = 125;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 51082, 125, false });
             return __ctrl;
         }
         
@@ -1864,12 +1364,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 51207;
-            __stmtData[3] = 57;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 51207, 57, true });
             return __ctrl;
         }
         
@@ -1887,12 +1382,7 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 51264;
-            __stmtData[3] = 225;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 51264, 225, false });
             return __ctrl;
         }
         
@@ -1901,12 +1391,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Machineries Provided  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 51489;
-            __stmtData[3] = 318;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 51489, 318, true });
             return __ctrl;
         }
         
@@ -1922,12 +1407,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 51807;
-            __stmtData[3] = 128;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 51807, 128, false });
             return __ctrl;
         }
         
@@ -1936,12 +1416,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 51935;
-            __stmtData[3] = 57;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 51935, 57, true });
             return __ctrl;
         }
         
@@ -1959,12 +1434,7 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 51992;
-            __stmtData[3] = 228;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 51992, 228, false });
             return __ctrl;
         }
         
@@ -1973,12 +1443,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n                                            </tr>\r\n\r\n                                            <tr height=\"60px\">\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Hdph Pcmp  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 52220;
-            __stmtData[3] = 422;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 52220, 422, true });
             return __ctrl;
         }
         
@@ -1994,12 +1459,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 52642;
-            __stmtData[3] = 127;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 52642, 127, false });
             return __ctrl;
         }
         
@@ -2008,12 +1468,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 52769;
-            __stmtData[3] = 57;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 52769, 57, true });
             return __ctrl;
         }
         
@@ -2031,12 +1486,7 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 52826;
-            __stmtData[3] = 227;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 52826, 227, false });
             return __ctrl;
         }
         
@@ -2045,12 +1495,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Hdph Dpcmp  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 53053;
-            __stmtData[3] = 308;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 53053, 308, true });
             return __ctrl;
         }
         
@@ -2066,12 +1511,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 53361;
-            __stmtData[3] = 128;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 53361, 128, false });
             return __ctrl;
         }
         
@@ -2080,12 +1520,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 53489;
-            __stmtData[3] = 57;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 53489, 57, true });
             return __ctrl;
         }
         
@@ -2103,12 +1538,7 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 53546;
-            __stmtData[3] = 228;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 53546, 228, false });
             return __ctrl;
         }
         
@@ -2117,12 +1547,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n                                            </tr>\r\n\r\n                                            <tr height=\"60px\">\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Hdph N  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 53774;
-            __stmtData[3] = 419;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 53774, 419, true });
             return __ctrl;
         }
         
@@ -2138,12 +1563,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 54193;
-            __stmtData[3] = 124;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 54193, 124, false });
             return __ctrl;
         }
         
@@ -2152,12 +1572,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 54317;
-            __stmtData[3] = 57;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 54317, 57, true });
             return __ctrl;
         }
         
@@ -2175,12 +1590,7 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 54374;
-            __stmtData[3] = 224;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 54374, 224, false });
             return __ctrl;
         }
         
@@ -2189,12 +1599,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Hdm C  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 54598;
-            __stmtData[3] = 303;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 54598, 303, true });
             return __ctrl;
         }
         
@@ -2210,12 +1615,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 54901;
-            __stmtData[3] = 123;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 54901, 123, false });
             return __ctrl;
         }
         
@@ -2224,12 +1624,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 55024;
-            __stmtData[3] = 57;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 55024, 57, true });
             return __ctrl;
         }
         
@@ -2247,12 +1642,7 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 55081;
-            __stmtData[3] = 223;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 55081, 223, false });
             return __ctrl;
         }
         
@@ -2261,12 +1651,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n                                            </tr>\r\n\r\n                                            <tr height=\"60px\">\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Hd N  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 55304;
-            __stmtData[3] = 417;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 55304, 417, true });
             return __ctrl;
         }
         
@@ -2282,12 +1667,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 55721;
-            __stmtData[3] = 123;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 55721, 123, false });
             return __ctrl;
         }
         
@@ -2296,12 +1676,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 55844;
-            __stmtData[3] = 57;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 55844, 57, true });
             return __ctrl;
         }
         
@@ -2319,12 +1694,7 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 55901;
-            __stmtData[3] = 223;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 55901, 223, false });
             return __ctrl;
         }
         
@@ -2333,12 +1703,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Av Prm  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 56124;
-            __stmtData[3] = 304;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 56124, 304, true });
             return __ctrl;
         }
         
@@ -2354,12 +1719,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 56428;
-            __stmtData[3] = 124;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 56428, 124, false });
             return __ctrl;
         }
         
@@ -2368,12 +1728,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 56552;
-            __stmtData[3] = 57;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 56552, 57, true });
             return __ctrl;
         }
         
@@ -2391,12 +1746,7 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 56609;
-            __stmtData[3] = 224;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 56609, 224, false });
             return __ctrl;
         }
         
@@ -2405,12 +1755,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n                                            </tr>\r\n\r\n                                            <tr height=\"60px\">\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Av B  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 56833;
-            __stmtData[3] = 417;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 56833, 417, true });
             return __ctrl;
         }
         
@@ -2426,12 +1771,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 57250;
-            __stmtData[3] = 122;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 57250, 122, false });
             return __ctrl;
         }
         
@@ -2440,12 +1780,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 57372;
-            __stmtData[3] = 57;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 57372, 57, true });
             return __ctrl;
         }
         
@@ -2463,12 +1798,7 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 57429;
-            __stmtData[3] = 222;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 57429, 222, false });
             return __ctrl;
         }
         
@@ -2477,12 +1807,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Av P  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 57651;
-            __stmtData[3] = 302;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 57651, 302, true });
             return __ctrl;
         }
         
@@ -2498,12 +1823,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 57953;
-            __stmtData[3] = 122;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 57953, 122, false });
             return __ctrl;
         }
         
@@ -2512,12 +1832,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 58075;
-            __stmtData[3] = 57;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 58075, 57, true });
             return __ctrl;
         }
         
@@ -2535,12 +1850,7 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 58132;
-            __stmtData[3] = 222;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 58132, 222, false });
             return __ctrl;
         }
         
@@ -2549,12 +1859,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n                                            </tr>\r\n\r\n                                            <tr height=\"60px\">\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Av T  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 58354;
-            __stmtData[3] = 417;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 58354, 417, true });
             return __ctrl;
         }
         
@@ -2570,12 +1875,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 58771;
-            __stmtData[3] = 122;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 58771, 122, false });
             return __ctrl;
         }
         
@@ -2584,12 +1884,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 58893;
-            __stmtData[3] = 57;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 58893, 57, true });
             return __ctrl;
         }
         
@@ -2607,12 +1902,7 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 58950;
-            __stmtData[3] = 222;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 58950, 222, false });
             return __ctrl;
         }
         
@@ -2621,12 +1911,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Av Pthn  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 59172;
-            __stmtData[3] = 305;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 59172, 305, true });
             return __ctrl;
         }
         
@@ -2642,12 +1927,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 59477;
-            __stmtData[3] = 125;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 59477, 125, false });
             return __ctrl;
         }
         
@@ -2656,12 +1936,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 59602;
-            __stmtData[3] = 57;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 59602, 57, true });
             return __ctrl;
         }
         
@@ -2679,12 +1954,7 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 59659;
-            __stmtData[3] = 225;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 59659, 225, false });
             return __ctrl;
         }
         
@@ -2693,12 +1963,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n                                            </tr>\r\n\r\n                                            <tr height=\"60px\">\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Av Ts  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 59884;
-            __stmtData[3] = 418;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 59884, 418, true });
             return __ctrl;
         }
         
@@ -2714,12 +1979,7 @@ namespace ASP {
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 60302;
-            __stmtData[3] = 123;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 60302, 123, false });
             return __ctrl;
         }
         
@@ -2728,12 +1988,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 60425;
-            __stmtData[3] = 57;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 60425, 57, true });
             return __ctrl;
         }
         
@@ -2751,12 +2006,7 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 60482;
-            __stmtData[3] = 223;
-            __stmtData[4] = false;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 60482, 223, false });
             return __ctrl;
         }
         
@@ -2765,12 +2015,7 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl;
             __ctrl = new System.Web.UI.LiteralControl(" \r\n                                                </td>\r\n\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    </td><td align=\"left\" >\r\n                                                      ");
             __ctrl.TemplateControl = this;
-            object[] __stmtData = new object[5];
-            __stmtData[0] = ((object)(__ctrl));
-            __stmtData[2] = 60705;
-            __stmtData[3] = 285;
-            __stmtData[4] = true;
-            this.__PageInspector_SetTraceData(__stmtData);
+            this.__PageInspector_SetTraceData(new object[] { __ctrl, null, 60705, 285, true });
             return __ctrl;
         }
     }

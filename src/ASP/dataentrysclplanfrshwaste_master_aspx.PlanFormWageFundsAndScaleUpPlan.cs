@@ -12,9 +12,8 @@ namespace ASP {
             global::System.Web.UI.LiteralControl __ctrl;
             __ctrl = new global::System.Web.UI.LiteralControl("         \r\n                                                </td>\r\n\r\n                                            </tr>\r\n\r\n                                            <tr height=\"60px\">\r\n                                               \r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Nimal Sathi Wages - Allocation Amount  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 124123, 509, true};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 124123, 509, true});
             return __ctrl;
         }
 
@@ -27,15 +26,14 @@ namespace ASP {
             __ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.txtnsallcamt = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txtnsallcamt";
             __ctrl.MaxLength = 245;
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new global::System.Web.UI.WebControls.Unit(183, global::System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new global::System.Web.UI.WebControls.Unit(30, global::System.Web.UI.WebControls.UnitType.Pixel);
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 124632, 128, false};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 124632, 128, false});
             return __ctrl;
         }
 
@@ -47,9 +45,8 @@ namespace ASP {
             global::System.Web.UI.LiteralControl __ctrl;
             __ctrl = new global::System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 124760, 57, true};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 124760, 57, true});
             return __ctrl;
         }
 
@@ -62,7 +59,7 @@ namespace ASP {
             __ctrl = new global::System.Web.UI.WebControls.CompareValidator();
             this.CompareValidator88 = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "CompareValidator88";
             __ctrl.ControlToValidate = "txtnsallcamt";
             __ctrl.Type = System.Web.UI.WebControls.ValidationDataType.Double;
@@ -70,9 +67,8 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 124817, 226, false};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 124817, 226, false});
             return __ctrl;
         }
 
@@ -84,9 +80,8 @@ namespace ASP {
             global::System.Web.UI.LiteralControl __ctrl;
             __ctrl = new global::System.Web.UI.LiteralControl("         \r\n                                                </td>\r\n\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Nimal Sathi Wages - UC Submitted - Amount  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 125043, 347, true};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 125043, 347, true});
             return __ctrl;
         }
 
@@ -99,15 +94,14 @@ namespace ASP {
             __ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.txtnsucsubmtamt = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txtnsucsubmtamt";
             __ctrl.MaxLength = 245;
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new global::System.Web.UI.WebControls.Unit(183, global::System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new global::System.Web.UI.WebControls.Unit(30, global::System.Web.UI.WebControls.UnitType.Pixel);
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 125390, 131, false};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 125390, 131, false});
             return __ctrl;
         }
 
@@ -119,9 +113,8 @@ namespace ASP {
             global::System.Web.UI.LiteralControl __ctrl;
             __ctrl = new global::System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 125521, 57, true};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 125521, 57, true});
             return __ctrl;
         }
 
@@ -134,7 +127,7 @@ namespace ASP {
             __ctrl = new global::System.Web.UI.WebControls.CompareValidator();
             this.CompareValidator89 = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "CompareValidator89";
             __ctrl.ControlToValidate = "txtnsucsubmtamt";
             __ctrl.Type = System.Web.UI.WebControls.ValidationDataType.Double;
@@ -142,9 +135,8 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 125578, 229, false};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 125578, 229, false});
             return __ctrl;
         }
 
@@ -156,9 +148,8 @@ namespace ASP {
             global::System.Web.UI.LiteralControl __ctrl;
             __ctrl = new global::System.Web.UI.LiteralControl("         \r\n                                                </td>\r\n\r\n                                            </tr>\r\n\r\n                                            <tr height=\"60px\">\r\n                                               \r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Nimal Sathi Wages - UC Pending Amount  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 125807, 509, true};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 125807, 509, true});
             return __ctrl;
         }
 
@@ -171,15 +162,14 @@ namespace ASP {
             __ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.txtnsucpendamt = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txtnsucpendamt";
             __ctrl.MaxLength = 245;
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new global::System.Web.UI.WebControls.Unit(183, global::System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new global::System.Web.UI.WebControls.Unit(30, global::System.Web.UI.WebControls.UnitType.Pixel);
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 126316, 130, false};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 126316, 130, false});
             return __ctrl;
         }
 
@@ -191,9 +181,8 @@ namespace ASP {
             global::System.Web.UI.LiteralControl __ctrl;
             __ctrl = new global::System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 126446, 57, true};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 126446, 57, true});
             return __ctrl;
         }
 
@@ -206,7 +195,7 @@ namespace ASP {
             __ctrl = new global::System.Web.UI.WebControls.CompareValidator();
             this.CompareValidator90 = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "CompareValidator90";
             __ctrl.ControlToValidate = "txtnsucpendamt";
             __ctrl.Type = System.Web.UI.WebControls.ValidationDataType.Double;
@@ -214,9 +203,8 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 126503, 228, false};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 126503, 228, false});
             return __ctrl;
         }
 
@@ -228,9 +216,8 @@ namespace ASP {
             global::System.Web.UI.LiteralControl __ctrl;
             __ctrl = new global::System.Web.UI.LiteralControl("         \r\n                                                </td>\r\n\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Nirmal Bandhu Wages - Allocation Amount  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 126731, 345, true};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 126731, 345, true});
             return __ctrl;
         }
 
@@ -243,15 +230,14 @@ namespace ASP {
             __ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.txtnballcamt = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txtnballcamt";
             __ctrl.MaxLength = 245;
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new global::System.Web.UI.WebControls.Unit(183, global::System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new global::System.Web.UI.WebControls.Unit(30, global::System.Web.UI.WebControls.UnitType.Pixel);
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 127076, 128, false};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 127076, 128, false});
             return __ctrl;
         }
 
@@ -263,9 +249,8 @@ namespace ASP {
             global::System.Web.UI.LiteralControl __ctrl;
             __ctrl = new global::System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 127204, 57, true};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 127204, 57, true});
             return __ctrl;
         }
 
@@ -278,7 +263,7 @@ namespace ASP {
             __ctrl = new global::System.Web.UI.WebControls.CompareValidator();
             this.CompareValidator91 = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "CompareValidator91";
             __ctrl.ControlToValidate = "txtnballcamt";
             __ctrl.Type = System.Web.UI.WebControls.ValidationDataType.Double;
@@ -286,9 +271,8 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 127261, 226, false};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 127261, 226, false});
             return __ctrl;
         }
 
@@ -300,9 +284,8 @@ namespace ASP {
             global::System.Web.UI.LiteralControl __ctrl;
             __ctrl = new global::System.Web.UI.LiteralControl("         \r\n                                                </td>\r\n\r\n                                            </tr>\r\n\r\n                                            <tr height=\"60px\">\r\n                                               \r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Nirmal Bandhu Wages - UC Submitted - Amount  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 127487, 515, true};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 127487, 515, true});
             return __ctrl;
         }
 
@@ -315,15 +298,14 @@ namespace ASP {
             __ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.txtnbucsubmtamt = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txtnbucsubmtamt";
             __ctrl.MaxLength = 245;
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new global::System.Web.UI.WebControls.Unit(183, global::System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new global::System.Web.UI.WebControls.Unit(30, global::System.Web.UI.WebControls.UnitType.Pixel);
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 128002, 131, false};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 128002, 131, false});
             return __ctrl;
         }
 
@@ -335,9 +317,8 @@ namespace ASP {
             global::System.Web.UI.LiteralControl __ctrl;
             __ctrl = new global::System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 128133, 57, true};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 128133, 57, true});
             return __ctrl;
         }
 
@@ -350,7 +331,7 @@ namespace ASP {
             __ctrl = new global::System.Web.UI.WebControls.CompareValidator();
             this.CompareValidator92 = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "CompareValidator92";
             __ctrl.ControlToValidate = "txtnbucsubmtamt";
             __ctrl.Type = System.Web.UI.WebControls.ValidationDataType.Double;
@@ -358,9 +339,8 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 128190, 229, false};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 128190, 229, false});
             return __ctrl;
         }
 
@@ -372,9 +352,8 @@ namespace ASP {
             global::System.Web.UI.LiteralControl __ctrl;
             __ctrl = new global::System.Web.UI.LiteralControl("         \r\n                                                </td>\r\n\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Nirmal Bandhu Wages - UC Pending Amount  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 128419, 345, true};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 128419, 345, true});
             return __ctrl;
         }
 
@@ -387,15 +366,14 @@ namespace ASP {
             __ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.txtnbucpendamt = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txtnbucpendamt";
             __ctrl.MaxLength = 245;
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new global::System.Web.UI.WebControls.Unit(183, global::System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new global::System.Web.UI.WebControls.Unit(30, global::System.Web.UI.WebControls.UnitType.Pixel);
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 128764, 130, false};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 128764, 130, false});
             return __ctrl;
         }
 
@@ -407,9 +385,8 @@ namespace ASP {
             global::System.Web.UI.LiteralControl __ctrl;
             __ctrl = new global::System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 128894, 57, true};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 128894, 57, true});
             return __ctrl;
         }
 
@@ -422,7 +399,7 @@ namespace ASP {
             __ctrl = new global::System.Web.UI.WebControls.CompareValidator();
             this.CompareValidator93 = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "CompareValidator93";
             __ctrl.ControlToValidate = "txtnbucpendamt";
             __ctrl.Type = System.Web.UI.WebControls.ValidationDataType.Double;
@@ -430,9 +407,8 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 128951, 228, false};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 128951, 228, false});
             return __ctrl;
         }
 
@@ -444,9 +420,8 @@ namespace ASP {
             global::System.Web.UI.LiteralControl __ctrl;
             __ctrl = new global::System.Web.UI.LiteralControl("         \r\n                                                </td>\r\n\r\n                                            </tr>\r\n\r\n                                             <tr height=\"60px\">\r\n                                               \r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Paymnet to Micro Planners - Contract Amount  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 129179, 516, true};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 129179, 516, true});
             return __ctrl;
         }
 
@@ -458,9 +433,8 @@ namespace ASP {
             global::System.Web.UI.LiteralControl __ctrl;
             __ctrl = new global::System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 129823, 57, true};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 129823, 57, true});
             return __ctrl;
         }
         
@@ -473,15 +447,14 @@ namespace ASP {
             __ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.txtmpallcamt = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txtmpallcamt";
             __ctrl.MaxLength = 245;
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new global::System.Web.UI.WebControls.Unit(183, global::System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new global::System.Web.UI.WebControls.Unit(30, global::System.Web.UI.WebControls.UnitType.Pixel);
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 129695, 128, false};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 129695, 128, false});
             return __ctrl;
         }
 
@@ -493,9 +466,8 @@ namespace ASP {
             global::System.Web.UI.LiteralControl __ctrl;
             __ctrl = new global::System.Web.UI.LiteralControl("         \r\n                                                </td>\r\n\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Paymnet Wages to Micro Planners - Amount  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 130106, 346, true};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 130106, 346, true});
             return __ctrl;
         }
         
@@ -508,7 +480,7 @@ namespace ASP {
             __ctrl = new global::System.Web.UI.WebControls.CompareValidator();
             this.CompareValidator94 = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "CompareValidator94";
             __ctrl.ControlToValidate = "txtmpallcamt";
             __ctrl.Type = System.Web.UI.WebControls.ValidationDataType.Double;
@@ -516,9 +488,8 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 129880, 226, false};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 129880, 226, false});
             return __ctrl;
         }
 
@@ -530,9 +501,8 @@ namespace ASP {
             global::System.Web.UI.LiteralControl __ctrl;
             __ctrl = new global::System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 130583, 57, true};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 130583, 57, true});
             return __ctrl;
         }
         
@@ -545,15 +515,14 @@ namespace ASP {
             __ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.txtmpucsubmtamt = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txtmpucsubmtamt";
             __ctrl.MaxLength = 245;
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new global::System.Web.UI.WebControls.Unit(183, global::System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new global::System.Web.UI.WebControls.Unit(30, global::System.Web.UI.WebControls.UnitType.Pixel);
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 130452, 131, false};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 130452, 131, false});
             return __ctrl;
         }
 
@@ -565,9 +534,8 @@ namespace ASP {
             global::System.Web.UI.LiteralControl __ctrl;
             __ctrl = new global::System.Web.UI.LiteralControl("         \r\n                                                </td>\r\n\r\n                                            </tr>\r\n\r\n                                            <tr height=\"60px\">\r\n                                               \r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                    <b>Paymnet to Micro Planners - Due Amount  : </b> </td><td align=\"left\" >\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 130869, 510, true};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 130869, 510, true});
             return __ctrl;
         }
         
@@ -580,7 +548,7 @@ namespace ASP {
             __ctrl = new global::System.Web.UI.WebControls.CompareValidator();
             this.CompareValidator95 = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "CompareValidator95";
             __ctrl.ControlToValidate = "txtmpucsubmtamt";
             __ctrl.Type = System.Web.UI.WebControls.ValidationDataType.Double;
@@ -588,9 +556,8 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 130640, 229, false};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 130640, 229, false});
             return __ctrl;
         }
 
@@ -602,9 +569,8 @@ namespace ASP {
             global::System.Web.UI.LiteralControl __ctrl;
             __ctrl = new global::System.Web.UI.LiteralControl("\r\n                                                       ");
             __ctrl.TemplateControl = this;
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 131509, 57, true};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 131509, 57, true});
             return __ctrl;
         }
         
@@ -617,15 +583,14 @@ namespace ASP {
             __ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.txtmpucpendamt = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txtmpucpendamt";
             __ctrl.MaxLength = 245;
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new global::System.Web.UI.WebControls.Unit(183, global::System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new global::System.Web.UI.WebControls.Unit(30, global::System.Web.UI.WebControls.UnitType.Pixel);
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 131379, 130, false};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 131379, 130, false});
             return __ctrl;
         }
 
@@ -637,9 +602,8 @@ namespace ASP {
             global::System.Web.UI.LiteralControl __ctrl;
             __ctrl = new global::System.Web.UI.LiteralControl("         \r\n                                                </td>\r\n\r\n                                                <td style=\"text-align: left; width:600px; \">\r\n                                                   <b>Overall Scaleup Plan (Descriptive) : </b>  </td><td align=\"left\" >\r\n                                                    ");
             __ctrl.TemplateControl = this;
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 131794, 336, true};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 131794, 336, true});
             return __ctrl;
         }
 
@@ -652,7 +616,7 @@ namespace ASP {
             __ctrl = new global::System.Web.UI.WebControls.CompareValidator();
             this.CompareValidator96 = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "CompareValidator96";
             __ctrl.ControlToValidate = "txtmpucpendamt";
             __ctrl.Type = System.Web.UI.WebControls.ValidationDataType.Double;
@@ -660,9 +624,8 @@ namespace ASP {
             __ctrl.Operator = System.Web.UI.WebControls.ValidationCompareOperator.DataTypeCheck;
             __ctrl.ErrorMessage = "*Not a valid number.";
             __ctrl.ForeColor = System.Drawing.Color.Red;
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 131566, 228, false};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 131566, 228, false});
             return __ctrl;
         }
 
@@ -675,15 +638,14 @@ namespace ASP {
             __ctrl = new global::System.Web.UI.WebControls.TextBox();
             this.txtovrallscaleupplan = __ctrl;
             __ctrl.TemplateControl = this;
-            __ctrl.ApplyStyleSheetSkin(((global::System.Web.UI.Page)(this)));
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "txtovrallscaleupplan";
             __ctrl.MaxLength = 245;
             __ctrl.CssClass = "form-control";
             __ctrl.Width = new global::System.Web.UI.WebControls.Unit(183, global::System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.Height = new global::System.Web.UI.WebControls.Unit(30, global::System.Web.UI.WebControls.UnitType.Pixel);
-            object[] fileLinePragma = new object[] {
-                __ctrl, null, 132130, 136, false};
-            this.@__PageInspector_SetTraceData(fileLinePragma);
+            this.@__PageInspector_SetTraceData(new object[] {
+                __ctrl, null, 132130, 136, false});
             return __ctrl;
         }
     }

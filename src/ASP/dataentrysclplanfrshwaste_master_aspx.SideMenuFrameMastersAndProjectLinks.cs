@@ -174,12 +174,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control44() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("\r\n           \r\n\t\t\t\t\t\t<a href=\"javascript:;\" class=\"dropdown-toggle\">\r\n\t\t\t\t\t\t\t<span class=\"micon dw dw-apartment\"></span><span class=\"mtext\">Ancillary Works</span>\r\n\t\t\t\t\t\t</a>\r\n\t\t\t\t\t\t<ul class=\"submenu\">\r\n\t\t\t\t\t\t\t<li>");
-            object[] @__o = new object[5];
-            @__o[0] = @__ctrl;
-            @__o[2] = 12175;
-            @__o[3] = 215;
-            @__o[4] = true;
-            __PageInspector_SetTraceData(@__o);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 12175, 215, true });
             return @__ctrl;
         }
         
@@ -190,12 +185,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control45() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">Project Entry</span>");
-            object[] @__o = new object[5];
-            @__o[0] = @__ctrl;
-            @__o[2] = 12452;
-            @__o[3] = 52;
-            @__o[4] = true;
-            __PageInspector_SetTraceData(@__o);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 12452, 52, true });
             return @__ctrl;
         }
         
@@ -213,12 +203,7 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control45();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(__ctrl1);
-            object[] @__o = new object[5];
-            @__o[0] = @__ctrl;
-            @__o[2] = 12390;
-            @__o[3] = 118;
-            @__o[4] = false;
-            __PageInspector_SetTraceData(@__o);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 12390, 118, false });
             return @__ctrl;
         }
         
@@ -229,12 +214,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control46() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n                            <li>");
-            object[] @__o = new object[5];
-            @__o[0] = @__ctrl;
-            @__o[2] = 12508;
-            @__o[3] = 39;
-            @__o[4] = true;
-            __PageInspector_SetTraceData(@__o);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 12508, 39, true });
             return @__ctrl;
         }
         
@@ -245,12 +225,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control47() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">Project Updation</span>");
-            object[] @__o = new object[5];
-            @__o[0] = @__ctrl;
-            @__o[2] = 12608;
-            @__o[3] = 55;
-            @__o[4] = true;
-            __PageInspector_SetTraceData(@__o);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 12608, 55, true });
             return @__ctrl;
         }
         
@@ -268,12 +243,7 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control47();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(__ctrl1);
-            object[] @__o = new object[5];
-            @__o[0] = @__ctrl;
-            @__o[2] = 12547;
-            @__o[3] = 120;
-            @__o[4] = false;
-            __PageInspector_SetTraceData(@__o);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 12547, 120, false });
             return @__ctrl;
         }
         
@@ -284,12 +254,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control48() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t\t<li>");
-            object[] @__o = new object[5];
-            @__o[0] = @__ctrl;
-            @__o[2] = 12667;
-            @__o[3] = 18;
-            @__o[4] = true;
-            __PageInspector_SetTraceData(@__o);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 12667, 18, true });
             return @__ctrl;
         }
         
@@ -300,12 +265,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control49() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-invoice\">Project Report</span>");
-            object[] @__o = new object[5];
-            @__o[0] = @__ctrl;
-            @__o[2] = 12748;
-            @__o[3] = 55;
-            @__o[4] = true;
-            __PageInspector_SetTraceData(@__o);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 12748, 55, true });
             return @__ctrl;
         }
         
@@ -323,12 +283,7 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control49();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(__ctrl1);
-            object[] @__o = new object[5];
-            @__o[0] = @__ctrl;
-            @__o[2] = 12685;
-            @__o[3] = 122;
-            @__o[4] = false;
-            __PageInspector_SetTraceData(@__o);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 12685, 122, false });
             return @__ctrl;
         }
         
@@ -339,12 +294,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control50() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t</ul>\r\n                        <ul class=\"submenu\">\r\n\t\t\t\t\t\t\t<li>");
-            object[] @__o = new object[5];
-            @__o[0] = @__ctrl;
-            @__o[2] = 12807;
-            @__o[3] = 77;
-            @__o[4] = true;
-            __PageInspector_SetTraceData(@__o);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 12807, 77, true });
             return @__ctrl;
         }
         
@@ -355,12 +305,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control51() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">Estimate Entry</span>");
-            object[] @__o = new object[5];
-            @__o[0] = @__ctrl;
-            @__o[2] = 12947;
-            @__o[3] = 53;
-            @__o[4] = true;
-            __PageInspector_SetTraceData(@__o);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 12947, 53, true });
             return @__ctrl;
         }
         
@@ -378,12 +323,7 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control51();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(__ctrl1);
-            object[] @__o = new object[5];
-            @__o[0] = @__ctrl;
-            @__o[2] = 12884;
-            @__o[3] = 120;
-            @__o[4] = false;
-            __PageInspector_SetTraceData(@__o);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 12884, 120, false });
             return @__ctrl;
         }
         
@@ -394,12 +334,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control52() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n                            <li>");
-            object[] @__o = new object[5];
-            @__o[0] = @__ctrl;
-            @__o[2] = 13004;
-            @__o[3] = 39;
-            @__o[4] = true;
-            __PageInspector_SetTraceData(@__o);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 13004, 39, true });
             return @__ctrl;
         }
         
@@ -410,12 +345,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control53() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">Estimate Updation</span>");
-            object[] @__o = new object[5];
-            @__o[0] = @__ctrl;
-            @__o[2] = 13105;
-            @__o[3] = 56;
-            @__o[4] = true;
-            __PageInspector_SetTraceData(@__o);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 13105, 56, true });
             return @__ctrl;
         }
         
@@ -433,12 +363,7 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control53();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(__ctrl1);
-            object[] @__o = new object[5];
-            @__o[0] = @__ctrl;
-            @__o[2] = 13043;
-            @__o[3] = 122;
-            @__o[4] = false;
-            __PageInspector_SetTraceData(@__o);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 13043, 122, false });
             return @__ctrl;
         }
         
@@ -449,12 +374,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control54() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t\t<li>");
-            object[] @__o = new object[5];
-            @__o[0] = @__ctrl;
-            @__o[2] = 13165;
-            @__o[3] = 18;
-            @__o[4] = true;
-            __PageInspector_SetTraceData(@__o);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 13165, 18, true });
             return @__ctrl;
         }
         
@@ -465,12 +385,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control55() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-invoice\">Estimate Report</span>");
-            object[] @__o = new object[5];
-            @__o[0] = @__ctrl;
-            @__o[2] = 13247;
-            @__o[3] = 56;
-            @__o[4] = true;
-            __PageInspector_SetTraceData(@__o);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 13247, 56, true });
             return @__ctrl;
         }
         
@@ -489,12 +404,7 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control55();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(__ctrl1);
-            object[] @__o = new object[5];
-            @__o[0] = @__ctrl;
-            @__o[2] = 13183;
-            @__o[3] = 124;
-            @__o[4] = false;
-            __PageInspector_SetTraceData(@__o);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 13183, 124, false });
             return @__ctrl;
         }
         
@@ -505,12 +415,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control56() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t</ul>\r\n                        <ul class=\"submenu\">\r\n\t\t\t\t\t\t\t<li>");
-            object[] @__o = new object[5];
-            @__o[0] = @__ctrl;
-            @__o[2] = 13307;
-            @__o[3] = 77;
-            @__o[4] = true;
-            __PageInspector_SetTraceData(@__o);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 13307, 77, true });
             return @__ctrl;
         }
         
@@ -521,12 +426,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control57() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">Sanction Entry</span>");
-            object[] @__o = new object[5];
-            @__o[0] = @__ctrl;
-            @__o[2] = 13447;
-            @__o[3] = 53;
-            @__o[4] = true;
-            __PageInspector_SetTraceData(@__o);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 13447, 53, true });
             return @__ctrl;
         }
         
@@ -544,12 +444,7 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control57();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(__ctrl1);
-            object[] @__o = new object[5];
-            @__o[0] = @__ctrl;
-            @__o[2] = 13384;
-            @__o[3] = 120;
-            @__o[4] = false;
-            __PageInspector_SetTraceData(@__o);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 13384, 120, false });
             return @__ctrl;
         }
         
@@ -560,12 +455,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control58() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n                            <li>");
-            object[] @__o = new object[5];
-            @__o[0] = @__ctrl;
-            @__o[2] = 13504;
-            @__o[3] = 39;
-            @__o[4] = true;
-            __PageInspector_SetTraceData(@__o);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 13504, 39, true });
             return @__ctrl;
         }
         
@@ -576,12 +466,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control59() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">Sanction Updation</span>");
-            object[] @__o = new object[5];
-            @__o[0] = @__ctrl;
-            @__o[2] = 13605;
-            @__o[3] = 56;
-            @__o[4] = true;
-            __PageInspector_SetTraceData(@__o);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 13605, 56, true });
             return @__ctrl;
         }
         
@@ -599,12 +484,7 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control59();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(__ctrl1);
-            object[] @__o = new object[5];
-            @__o[0] = @__ctrl;
-            @__o[2] = 13543;
-            @__o[3] = 122;
-            @__o[4] = false;
-            __PageInspector_SetTraceData(@__o);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 13543, 122, false });
             return @__ctrl;
         }
         
@@ -615,12 +495,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control60() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t\t<li>");
-            object[] @__o = new object[5];
-            @__o[0] = @__ctrl;
-            @__o[2] = 13665;
-            @__o[3] = 18;
-            @__o[4] = true;
-            __PageInspector_SetTraceData(@__o);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 13665, 18, true });
             return @__ctrl;
         }
         
@@ -631,12 +506,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control61() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-invoice\">Sanction Report</span>");
-            object[] @__o = new object[5];
-            @__o[0] = @__ctrl;
-            @__o[2] = 13747;
-            @__o[3] = 56;
-            @__o[4] = true;
-            __PageInspector_SetTraceData(@__o);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 13747, 56, true });
             return @__ctrl;
         }
         
@@ -655,12 +525,7 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control61();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(__ctrl1);
-            object[] @__o = new object[5];
-            @__o[0] = @__ctrl;
-            @__o[2] = 13683;
-            @__o[3] = 124;
-            @__o[4] = false;
-            __PageInspector_SetTraceData(@__o);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 13683, 124, false });
             return @__ctrl;
         }
         
@@ -671,12 +536,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control62() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t</ul>\r\n                        <ul class=\"submenu\">\r\n\t\t\t\t\t\t\t<li>");
-            object[] @__o = new object[5];
-            @__o[0] = @__ctrl;
-            @__o[2] = 13807;
-            @__o[3] = 77;
-            @__o[4] = true;
-            __PageInspector_SetTraceData(@__o);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 13807, 77, true });
             return @__ctrl;
         }
         
@@ -687,12 +547,7 @@ namespace ASP {
         private global::System.Web.UI.LiteralControl __BuildControl__control63() {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">Tender Entry</span>");
-            object[] @__o = new object[5];
-            @__o[0] = @__ctrl;
-            @__o[2] = 13945;
-            @__o[3] = 51;
-            @__o[4] = true;
-            __PageInspector_SetTraceData(@__o);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 13945, 51, true });
             return @__ctrl;
         }
         
@@ -710,12 +565,7 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control63();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(__ctrl1);
-            object[] @__o = new object[5];
-            @__o[0] = @__ctrl;
-            @__o[2] = 13884;
-            @__o[3] = 116;
-            @__o[4] = false;
-            __PageInspector_SetTraceData(@__o);
+            __PageInspector_SetTraceData(new object[] { @__ctrl, null, 13884, 116, false });
             return @__ctrl;
         }
         

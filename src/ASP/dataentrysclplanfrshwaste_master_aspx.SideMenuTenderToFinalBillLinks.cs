@@ -34,17 +34,11 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
         // The string is emitted verbatim at render time. The newline and run of spaces only shape
         // the indentation of the markup and do not change what the browser shows.
         @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n                            <li>");
-        // Five slots are allocated but slot 1 is never assigned and stays null. Slot 0 holds the
-        // control, slots 2 and 3 fixed integers, and slot 4 a flag that is true in every literal
-        // builder and false in every anchor builder and in Li1.
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 14000;
-        @__o[3] = 39;
-        @__o[4] = true;
+        // The trace data holds the control, a null, two fixed integers and a flag that is true in
+        // every literal builder and false in every anchor builder and in Li1.
         // The call happens while the control has no parent yet; Li1 attaches it only after this
         // method returns.
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 14000, 39, true });
         return @__ctrl;
     }
     
@@ -57,12 +51,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
     private global::System.Web.UI.LiteralControl __BuildControl__control65() {
         global::System.Web.UI.LiteralControl @__ctrl;
         @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">Tender Updation</span>");
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 14099;
-        @__o[3] = 54;
-        @__o[4] = true;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 14099, 54, true });
         return @__ctrl;
     }
     
@@ -93,13 +82,8 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
         System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
         @__parser.AddParsedSubObject(__ctrl1);
 
-        // Same trace call as the literal builders use, except that slot 4 is false for anchors.
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 14039;
-        @__o[3] = 118;
-        @__o[4] = false;
-        __PageInspector_SetTraceData(@__o);
+        // Same trace call as the literal builders use, except that the flag is false for anchors.
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 14039, 118, false });
         return @__ctrl;
     }
     
@@ -112,12 +96,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
     private global::System.Web.UI.LiteralControl __BuildControl__control66() {
         global::System.Web.UI.LiteralControl @__ctrl;
         @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t\t<li>");
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 14157;
-        @__o[3] = 18;
-        @__o[4] = true;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 14157, 18, true });
         return @__ctrl;
     }
     
@@ -129,12 +108,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
     private global::System.Web.UI.LiteralControl __BuildControl__control67() {
         global::System.Web.UI.LiteralControl @__ctrl;
         @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-invoice\">Tender Report</span>");
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 14238;
-        @__o[3] = 54;
-        @__o[4] = true;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 14238, 54, true });
         return @__ctrl;
     }
     
@@ -159,12 +133,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
         // empty entry in the menu.
         @__parser.AddParsedSubObject(__ctrl1);
 
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 14175;
-        @__o[3] = 121;
-        @__o[4] = false;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 14175, 121, false });
         return @__ctrl;
     }
     
@@ -180,12 +149,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
         // literals and the closing li from control70, so it must keep its position in Li1's
         // sequence.
         @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t</ul>\r\n                         <ul class=\"submenu\">\r\n\t\t\t\t\t\t\t<li>");
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 14296;
-        @__o[3] = 78;
-        @__o[4] = true;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 14296, 78, true });
         return @__ctrl;
     }
     
@@ -196,12 +160,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
     private global::System.Web.UI.LiteralControl __BuildControl__control69() {
         global::System.Web.UI.LiteralControl @__ctrl;
         @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">Work Order Entry</span>");
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 14439;
-        @__o[3] = 55;
-        @__o[4] = true;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 14439, 55, true });
         return @__ctrl;
     }
     
@@ -225,12 +184,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
         // them inside the same link.
         @__parser.AddParsedSubObject(__ctrl1);
 
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 14374;
-        @__o[3] = 124;
-        @__o[4] = false;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 14374, 124, false });
         return @__ctrl;
     }
     
@@ -242,12 +196,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
     private global::System.Web.UI.LiteralControl __BuildControl__control70() {
         global::System.Web.UI.LiteralControl @__ctrl;
         @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n                            <li>");
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 14498;
-        @__o[3] = 39;
-        @__o[4] = true;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 14498, 39, true });
         return @__ctrl;
     }
     
@@ -259,12 +208,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
     private global::System.Web.UI.LiteralControl __BuildControl__control71() {
         global::System.Web.UI.LiteralControl @__ctrl;
         @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">Work Order Updation</span>");
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 14600;
-        @__o[3] = 58;
-        @__o[4] = true;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 14600, 58, true });
         return @__ctrl;
     }
     
@@ -287,12 +231,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
         System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
         @__parser.AddParsedSubObject(__ctrl1);
 
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 14537;
-        @__o[3] = 125;
-        @__o[4] = false;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 14537, 125, false });
         return @__ctrl;
     }
     
@@ -304,12 +243,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
     private global::System.Web.UI.LiteralControl __BuildControl__control72() {
         global::System.Web.UI.LiteralControl @__ctrl;
         @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t\t<li>");
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 14662;
-        @__o[3] = 18;
-        @__o[4] = true;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 14662, 18, true });
         return @__ctrl;
     }
     
@@ -320,12 +254,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
     private global::System.Web.UI.LiteralControl __BuildControl__control73() {
         global::System.Web.UI.LiteralControl @__ctrl;
         @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-invoice\">Work Order Report</span>");
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 14746;
-        @__o[3] = 58;
-        @__o[4] = true;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 14746, 58, true });
         return @__ctrl;
     }
     
@@ -346,12 +275,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
         System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
         @__parser.AddParsedSubObject(__ctrl1);
 
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 14680;
-        @__o[3] = 128;
-        @__o[4] = false;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 14680, 128, false });
         return @__ctrl;
     }
     
@@ -364,12 +288,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
     private global::System.Web.UI.LiteralControl __BuildControl__control74() {
         global::System.Web.UI.LiteralControl @__ctrl;
         @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t</ul>\r\n                        <ul class=\"submenu\">\r\n\t\t\t\t\t\t\t<li>");
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 14808;
-        @__o[3] = 77;
-        @__o[4] = true;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 14808, 77, true });
         return @__ctrl;
     }
     
@@ -380,12 +299,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
     private global::System.Web.UI.LiteralControl __BuildControl__control75() {
         global::System.Web.UI.LiteralControl @__ctrl;
         @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">Physical Status Entry</span>");
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 14955;
-        @__o[3] = 60;
-        @__o[4] = true;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 14955, 60, true });
         return @__ctrl;
     }
     
@@ -407,12 +321,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
         System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
         @__parser.AddParsedSubObject(__ctrl1);
 
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 14885;
-        @__o[3] = 134;
-        @__o[4] = false;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 14885, 134, false });
         return @__ctrl;
     }
     
@@ -423,12 +332,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
     private global::System.Web.UI.LiteralControl __BuildControl__control76() {
         global::System.Web.UI.LiteralControl @__ctrl;
         @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n                            <li>");
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 15019;
-        @__o[3] = 39;
-        @__o[4] = true;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 15019, 39, true });
         return @__ctrl;
     }
     
@@ -440,12 +344,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
     private global::System.Web.UI.LiteralControl __BuildControl__control77() {
         global::System.Web.UI.LiteralControl @__ctrl;
         @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">Physical Status Updation</span>");
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 15126;
-        @__o[3] = 63;
-        @__o[4] = true;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 15126, 63, true });
         return @__ctrl;
     }
     
@@ -466,12 +365,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
         System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
         @__parser.AddParsedSubObject(__ctrl1);
 
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 15058;
-        @__o[3] = 135;
-        @__o[4] = false;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 15058, 135, false });
         return @__ctrl;
     }
     
@@ -483,12 +377,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
     private global::System.Web.UI.LiteralControl __BuildControl__control78() {
         global::System.Web.UI.LiteralControl @__ctrl;
         @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t\t<li>");
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 15193;
-        @__o[3] = 18;
-        @__o[4] = true;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 15193, 18, true });
         return @__ctrl;
     }
     
@@ -499,12 +388,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
     private global::System.Web.UI.LiteralControl __BuildControl__control79() {
         global::System.Web.UI.LiteralControl @__ctrl;
         @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-invoice\">Physical Status Report</span>");
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 15282;
-        @__o[3] = 63;
-        @__o[4] = true;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 15282, 63, true });
         return @__ctrl;
     }
     
@@ -525,12 +409,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
         System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
         @__parser.AddParsedSubObject(__ctrl1);
 
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 15211;
-        @__o[3] = 138;
-        @__o[4] = false;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 15211, 138, false });
         return @__ctrl;
     }
     
@@ -542,12 +421,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
     private global::System.Web.UI.LiteralControl __BuildControl__control80() {
         global::System.Web.UI.LiteralControl @__ctrl;
         @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t</ul>\r\n                        <ul class=\"submenu\">\r\n\t\t\t\t\t\t\t<li>");
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 15349;
-        @__o[3] = 77;
-        @__o[4] = true;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 15349, 77, true });
         return @__ctrl;
     }
     
@@ -558,12 +432,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
     private global::System.Web.UI.LiteralControl __BuildControl__control81() {
         global::System.Web.UI.LiteralControl @__ctrl;
         @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">RA Bill Entry</span>");
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 15488;
-        @__o[3] = 52;
-        @__o[4] = true;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 15488, 52, true });
         return @__ctrl;
     }
     
@@ -585,12 +454,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
         // Li1's, for the label to be clickable.
         @__parser.AddParsedSubObject(__ctrl1);
 
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 15426;
-        @__o[3] = 118;
-        @__o[4] = false;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 15426, 118, false });
         return @__ctrl;
     }
     
@@ -601,12 +465,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
     private global::System.Web.UI.LiteralControl __BuildControl__control82() {
         global::System.Web.UI.LiteralControl @__ctrl;
         @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n                            <li>");
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 15544;
-        @__o[3] = 39;
-        @__o[4] = true;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 15544, 39, true });
         return @__ctrl;
     }
     
@@ -617,12 +476,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
     private global::System.Web.UI.LiteralControl __BuildControl__control83() {
         global::System.Web.UI.LiteralControl @__ctrl;
         @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">RA Bill Updation</span>");
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 15643;
-        @__o[3] = 55;
-        @__o[4] = true;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 15643, 55, true });
         return @__ctrl;
     }
     
@@ -643,12 +497,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
         System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
         @__parser.AddParsedSubObject(__ctrl1);
 
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 15583;
-        @__o[3] = 119;
-        @__o[4] = false;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 15583, 119, false });
         return @__ctrl;
     }
     
@@ -659,12 +508,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
     private global::System.Web.UI.LiteralControl __BuildControl__control84() {
         global::System.Web.UI.LiteralControl @__ctrl;
         @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t\t<li>");
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 15702;
-        @__o[3] = 18;
-        @__o[4] = true;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 15702, 18, true });
         return @__ctrl;
     }
     
@@ -675,12 +519,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
     private global::System.Web.UI.LiteralControl __BuildControl__control85() {
         global::System.Web.UI.LiteralControl @__ctrl;
         @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-invoice\">RA Bill Report</span>");
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 15783;
-        @__o[3] = 55;
-        @__o[4] = true;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 15783, 55, true });
         return @__ctrl;
     }
     
@@ -701,12 +540,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
         System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
         @__parser.AddParsedSubObject(__ctrl1);
 
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 15720;
-        @__o[3] = 122;
-        @__o[4] = false;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 15720, 122, false });
         return @__ctrl;
     }
     
@@ -718,12 +552,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
     private global::System.Web.UI.LiteralControl __BuildControl__control86() {
         global::System.Web.UI.LiteralControl @__ctrl;
         @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t</ul>\r\n                        <ul class=\"submenu\">\r\n\t\t\t\t\t\t\t<li>");
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 15842;
-        @__o[3] = 77;
-        @__o[4] = true;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 15842, 77, true });
         return @__ctrl;
     }
     
@@ -734,12 +563,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
     private global::System.Web.UI.LiteralControl __BuildControl__control87() {
         global::System.Web.UI.LiteralControl @__ctrl;
         @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">Final Bill Entry</span>");
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 15984;
-        @__o[3] = 55;
-        @__o[4] = true;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 15984, 55, true });
         return @__ctrl;
     }
     
@@ -759,12 +583,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
         System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
         @__parser.AddParsedSubObject(__ctrl1);
 
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 15919;
-        @__o[3] = 124;
-        @__o[4] = false;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 15919, 124, false });
         return @__ctrl;
     }
     
@@ -775,12 +594,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
     private global::System.Web.UI.LiteralControl __BuildControl__control88() {
         global::System.Web.UI.LiteralControl @__ctrl;
         @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n                            <li>");
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 16043;
-        @__o[3] = 39;
-        @__o[4] = true;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 16043, 39, true });
         return @__ctrl;
     }
     
@@ -791,12 +605,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
     private global::System.Web.UI.LiteralControl __BuildControl__control89() {
         global::System.Web.UI.LiteralControl @__ctrl;
         @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">Final Bill Updation</span>");
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 16145;
-        @__o[3] = 58;
-        @__o[4] = true;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 16145, 58, true });
         return @__ctrl;
     }
     
@@ -817,12 +626,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
         System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
         @__parser.AddParsedSubObject(__ctrl1);
 
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 16082;
-        @__o[3] = 125;
-        @__o[4] = false;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 16082, 125, false });
         return @__ctrl;
     }
     
@@ -833,12 +637,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
     private global::System.Web.UI.LiteralControl __BuildControl__control90() {
         global::System.Web.UI.LiteralControl @__ctrl;
         @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t\t<li>");
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 16207;
-        @__o[3] = 18;
-        @__o[4] = true;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 16207, 18, true });
         return @__ctrl;
     }
     
@@ -849,12 +648,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
     private global::System.Web.UI.LiteralControl __BuildControl__control91() {
         global::System.Web.UI.LiteralControl @__ctrl;
         @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-invoice\">Final Bill Report</span>");
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 16291;
-        @__o[3] = 58;
-        @__o[4] = true;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 16291, 58, true });
         return @__ctrl;
     }
     
@@ -875,12 +669,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
         System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
         @__parser.AddParsedSubObject(__ctrl1);
 
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 16225;
-        @__o[3] = 128;
-        @__o[4] = false;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 16225, 128, false });
         return @__ctrl;
     }
     
@@ -892,12 +681,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
     private global::System.Web.UI.LiteralControl __BuildControl__control92() {
         global::System.Web.UI.LiteralControl @__ctrl;
         @__ctrl = new global::System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t</ul>\r\n\t\t\t\t\t");
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 16353;
-        @__o[3] = 25;
-        @__o[4] = true;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 16353, 25, true });
         return @__ctrl;
     }
     
@@ -1133,12 +917,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
 
         // Li1's own trace call runs only after all 49 children are appended, with slot 4 false as
         // for the anchors.
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 12130;
-        @__o[3] = 4253;
-        @__o[4] = false;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 12130, 4253, false });
         return @__ctrl;
     }
     
@@ -1154,12 +933,7 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
         // The toggle's href is javascript:;, so clicking it does not navigate. The outer li reuses
         // class dropdown, matching the li built by __BuildControlLi1.
         @__ctrl = new global::System.Web.UI.LiteralControl("\r\n                   \r\n\r\n\t\t\t\t    <li class=\"dropdown\">\r\n\t\t\t\t\t\t<a href=\"javascript:;\" class=\"dropdown-toggle\">\r\n\t\t\t\t\t\t\t<span class=\"micon dw dw-apartment\"></span><span class=\"mtext\">MicroPlan for HToH</span>\r\n\t\t\t\t\t\t</a>\r\n\t\t\t\t\t\t<ul class=\"submenu\">\r\n\t\t\t\t\t\t   <li>");
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 16383;
-        @__o[3] = 261;
-        @__o[4] = true;
-        __PageInspector_SetTraceData(@__o);
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 16383, 261, true });
         return @__ctrl;
     }
     
@@ -1171,13 +945,8 @@ public partial class dataentrysclplanfrshwaste_master_aspx : sybevan.dataentrysc
     private global::System.Web.UI.LiteralControl __BuildControl__control94() {
         global::System.Web.UI.LiteralControl @__ctrl;
         @__ctrl = new global::System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">   Data Entry</span>");
-        object[] @__o = new object[5];
-        @__o[0] = @__ctrl;
-        @__o[2] = 16692;
-        @__o[3] = 52;
-        @__o[4] = true;
-        // Slot 4 is true here, as in every other literal builder.
-        __PageInspector_SetTraceData(@__o);
+        // The flag is true here, as in every other literal builder.
+        __PageInspector_SetTraceData(new object[] { @__ctrl, null, 16692, 52, true });
         return @__ctrl;
     }
 }
