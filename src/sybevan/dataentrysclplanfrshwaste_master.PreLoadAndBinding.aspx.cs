@@ -2,7 +2,6 @@ using System;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using sybevan;
 
 
 namespace sybevan
@@ -16,9 +15,9 @@ namespace sybevan
             this.lblalert.Visible = false;
             if (Session["usr_id"] == null)
             {
-                base.Response.Redirect("index.aspx");
+                Response.Redirect("index.aspx");
             }
-            if (!base.IsPostBack)
+            if (!IsPostBack)
             {
                 this.CalendarExtender240.EndDate = DateTime.Now;
                 this.txtsfwpp_agrmnt_finlzdt.Text = DateTime.Now.ToString("dd/MM/yyyy");

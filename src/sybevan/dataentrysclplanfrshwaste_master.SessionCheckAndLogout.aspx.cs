@@ -4,8 +4,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Data.SqlClient;
 using System.Web.UI.HtmlControls;
-using System.Net.NetworkInformation;
-using System.Security.Cryptography;
 
 namespace sybevan
 {

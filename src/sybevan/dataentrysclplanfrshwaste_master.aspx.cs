@@ -110,7 +110,6 @@ namespace sybevan
         }
         protected void loaddata()
         {
-            int userid = Convert.ToInt32(Session["userid"]);
             ddlULB.SelectedValue = Session["Urban_Local_Body_Code"].ToString();
         }
         protected void btnSave_Click(object sender, EventArgs e)
@@ -349,38 +348,6 @@ namespace sybevan
             if (ddlULB.SelectedValue != "0" && txttotal_wards.Text != "" && txtmcplnrnm.Text != "" && txtprgcordnm.Text != "" && txtprgcordcntno.Text != "" && txtnsrqrd.Text != "" && txtnsinpostrnd.Text != "" && txtsup.Text != "" && txtsupimpstn.Text != "" && txtgarqrd.Text != "" && txtgrimpstn.Text != "" && txtcmprqrd.Text != "" && txtcmprimpstn.Text != "" && txtfkldrqrd.Text != "" && txtfkldimpstn.Text != "" && txtbnqrd.Text != "" && txtbnimpstn.Text != "" && txtbgqrd.Text != "" && txtbgimpstn.Text != "" && txtmacqrd.Text != "" && txtmacimpstn.Text != "" && txthdphpcmp.Text != "" && txthdphdpcmp.Text != "" && txthdphn.Text != "" && txthdmc.Text != "" && txthdnd.Text != "" && txtavprm.Text != "" && txtavb.Text != "" && txtavp.Text != "" && txtavt.Text != "" && txtavpthn.Text != "" && txtavts.Text != "")
             {
                 int trn_plan_fws_planid = Convert.ToInt32(lblmstid.Text);
-                string urban_local_body_code = ddlULB.SelectedValue;
-                int total_no_wards = Convert.ToInt32(txttotal_wards.Text);
-                string micro_planner_nm = txtmcplnrnm.Text;
-                string programme_coordiantor_nm = txtprgcordnm.Text;
-                string coordinator_contact_no = txtprgcordcntno.Text;
-                int ns_required = Convert.ToInt32(txtnsrqrd.Text);
-                int ns_in_position_trained = Convert.ToInt32(txtnsinpostrnd.Text);
-                int sup = Convert.ToInt32(txtsup.Text);
-                int sup_in_position_trained = Convert.ToInt32(txtsupimpstn.Text);
-                int gar_required = Convert.ToInt32(txtgarqrd.Text);
-                int gar_in_position_trained = Convert.ToInt32(txtgrimpstn.Text);
-                int compressor_required = Convert.ToInt32(txtcmprqrd.Text);
-                int compressor_in_position_trained = Convert.ToInt32(txtcmprimpstn.Text);
-                int forklad_required = Convert.ToInt32(txtfkldrqrd.Text);
-                int forklad_in_position_trained = Convert.ToInt32(txtfkldimpstn.Text);
-                int bins_required = Convert.ToInt32(txtbnqrd.Text);
-                int bins_provided = Convert.ToInt32(txtbnimpstn.Text);
-                int bags_required = Convert.ToInt32(txtbgqrd.Text);
-                int bags_provided = Convert.ToInt32(txtbgimpstn.Text);
-                int machineries_required = Convert.ToInt32(txtmacqrd.Text);
-                int machineries_provided = Convert.ToInt32(txtmacimpstn.Text);
-                int hdph_pcmp = Convert.ToInt32(txthdphpcmp.Text);
-                int hdph_dpcmp = Convert.ToInt32(txthdphdpcmp.Text);
-                int hdph_n = Convert.ToInt32(txthdphn.Text);
-                int hdm_c = Convert.ToInt32(txthdmc.Text);
-                int hd_n = Convert.ToInt32(txthdnd.Text);
-                int av_prm = Convert.ToInt32(txtavprm.Text);
-                int av_b = Convert.ToInt32(txtavb.Text);
-                int av_p = Convert.ToInt32(txtavp.Text);
-                int av_t = Convert.ToInt32(txtavt.Text);
-                int av_pthn = Convert.ToInt32(txtavpthn.Text);
-                int av_ts = Convert.ToInt32(txtavts.Text);
 
 
                 FreshWaste obj = new FreshWaste();

@@ -12,15 +12,15 @@ public class SignIn : IHttpHandler, IRequiresSessionState
 
     public void ProcessRequest(HttpContext context)
     {
-        HttpRequest form = context.Request;
-        if (form.HttpMethod == "POST")
+        HttpRequest request = context.Request;
+        if (request.HttpMethod == "POST")
         {
-            int userid = int.Parse(form.Form["userid"]);
+            int userid = int.Parse(request.Form["userid"]);
             context.Session["userid"] = userid;
             context.Session["usr_id"] = userid;
-            context.Session["sfname"] = form.Form["sfname"];
-            context.Session["Urban_Local_Body_Code"] = form.Form["ulb"];
-            context.Session["level"] = form.Form["level"];
+            context.Session["sfname"] = request.Form["sfname"];
+            context.Session["Urban_Local_Body_Code"] = request.Form["ulb"];
+            context.Session["level"] = request.Form["level"];
             context.Response.Redirect("~/dataentrysclplanfrshwaste_master.aspx");
             return;
         }
