@@ -123,7 +123,7 @@ namespace ASP {
         }
         
         /// <summary>
-        /// Called by every builder right after it creates its control, always with an array of five
+        /// Called by the builders once their control is set up, always with an array of five
         /// elements.
         /// </summary>
         private void __PageInspector_SetTraceData(object[] parameters) {

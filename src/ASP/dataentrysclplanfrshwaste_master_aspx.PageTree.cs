@@ -52,8 +52,8 @@ namespace ASP {
         }
         
         /// <summary>
-        /// Creates UpdatePanel4 and sets its template, ID, update mode and triggers, all before the
-        /// form adds it as a child.
+        /// Creates UpdatePanel4 and sets its template, ID, update mode and triggers, all before
+        /// div_ImpFeasibility adds it as a child.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.UpdatePanel @__BuildControlUpdatePanel4() {
@@ -76,7 +76,7 @@ namespace ASP {
             // Triggers is a get-only property of the panel, so entries are added to the existing
             // collection rather than replacing it.
             this.@__BuildControl__control465(@__ctrl.Triggers);
-            // Every builder records trace data in the same shape: the control, a null, two
+            // The generated builders record trace data in one shape: the control, a null, two
             // integers and a flag. The flag is true in the LiteralControl builders and false in
             // the others. The call is made only after the control is fully configured.
             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 33476, 99542, false });
@@ -84,7 +84,7 @@ namespace ASP {
         }
         
         /// <summary>
-        /// Whitespace between the panel and Hidden1. A LiteralControl writes its text as-is, so
+        /// Whitespace between div_data and Hidden1. A LiteralControl writes its text as-is, so
         /// this only affects spacing in the HTML.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -154,7 +154,7 @@ namespace ASP {
         
         /// <summary>
         /// Builds the third hidden input and stores it in Hidden3. Like the others, its value
-        /// travels with every form post and is read back on the server after the post is processed.
+        /// travels with every form post.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.HtmlControls.HtmlInputHidden @__BuildControlHidden3() {
@@ -207,7 +207,7 @@ namespace ASP {
         
         /// <summary>
         /// A markup fragment, not a complete element. It closes a div opened by earlier literal
-        /// content, then opens a full-width centered div and a center element that wrap btnSave.
+        /// content, then opens a full-width centered div and a center element that wrap the form's buttons.
         /// The matching closing tags are in __BuildControl__control473, so the two literals must be
         /// edited together.
         /// </summary>
@@ -335,7 +335,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl10);
             System.Web.UI.LiteralControl @__ctrl11 = this.@__BuildControl__control27();
             @__parser.AddParsedSubObject(@__ctrl11);
-            // From here the menu alternates strictly: one HtmlAnchor, then one literal holding the
+            // From here the menu mostly alternates: one HtmlAnchor, then one literal holding the
             // markup between it and the next anchor. Inserting a new menu link means adding both
             // an anchor and its following literal at the same point.
             System.Web.UI.HtmlControls.HtmlAnchor @__ctrl12 = this.@__BuildControlA17();
@@ -624,7 +624,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl611);
             System.Web.UI.LiteralControl @__ctrl140 = this.@__BuildControl__control467();
             @__parser.AddParsedSubObject(@__ctrl140);
-            // The four hidden inputs come right after the panel, each followed by a whitespace
+            // The four hidden inputs come right after div_data, each followed by a whitespace
             // literal. Their builders also store them in Hidden1 through Hidden4.
             System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl141 = this.@__BuildControlHidden1();
             @__parser.AddParsedSubObject(@__ctrl141);
@@ -644,8 +644,8 @@ namespace ASP {
             @__parser.AddParsedSubObject(@__ctrl148);
             System.Web.UI.LiteralControl @__ctrl149 = this.@__BuildControl__control472();
             @__parser.AddParsedSubObject(@__ctrl149);
-            // btnSave is added between the literal that opens its centered wrapper and the one
-            // that closes it, so it must stay between __ctrl149 and __ctrl151.
+            // btnSave and the controls after it are added between the literal that opens their
+            // centered wrapper and the one that closes it: between __ctrl149 and __ctrl151.
             System.Web.UI.WebControls.Button @__ctrl150 = this.@__BuildControlbtnSave();
             @__parser.AddParsedSubObject(@__ctrl150);
             System.Web.UI.WebControls.Label @__ctrl612 = this.@__BuildControllblmstid();
@@ -710,8 +710,9 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         protected override void FrameworkInitialize() {
             base.FrameworkInitialize();
-            // All page fields are assigned during this call. They are available to later page
-            // events such as Load and the Click handler, but not before.
+            // The page fields are assigned during this call, those inside UpdatePanel4 when the
+            // panel instantiates its template. They are available to later page events such as
+            // Load and the Click handler, but not before.
             this.@__BuildControlTree(this);
             // Attaches the shared static dependency list of this page type, the same list for
             // every instance.

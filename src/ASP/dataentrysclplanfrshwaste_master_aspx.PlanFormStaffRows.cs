@@ -261,7 +261,7 @@ namespace ASP {
             global::System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new global::System.Web.UI.LiteralControl();
             @__ctrl.TemplateControl = this;
-            // Closes the gap cell and the row, then opens the next row with the label "Nirmal
+            // Closes the open cell and the row, then opens the next row with the label "Nirmal
             // Bandhu-Required". Its input cell is left open for txtnbrqrd.
             @__ctrl.Text = " \r\n                                                </td>\r\n                                            </tr>\r\n\r\n                                            <tr>\r\n                                            \r\n                                                <td style=\"text-align: left;\">\r\n                                                    <b>Nirmal Bandhu-Required : </b> </td><td align=\"left\">\r\n                                                       ";
             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 41267, 451, true });

@@ -1,6 +1,6 @@
 /*
  * Menu builders of the page's side bar: the Masters group (Li45), the opening toggle and first
- * three groups of the Ancillary Works item (Li1, A555 to A564), the last legacy-waste report link
+ * links of the Ancillary Works item (A555 to A564, which Li1 holds), the last legacy-waste report link
  * (A923), the Contractor group (Li4), and the literals that open the side bar before Li45 and
  * close it after Li4, opening the main container that UpdatePanel4 renders into.
  */

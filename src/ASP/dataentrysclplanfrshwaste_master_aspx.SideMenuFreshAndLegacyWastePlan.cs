@@ -947,7 +947,7 @@ namespace ASP {
         }
         
         /// <summary>
-        /// This builds the daily progress report link. It is the last anchor built in this class.
+        /// This builds the daily progress report link. It is the last anchor built in this file.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.HtmlControls.HtmlAnchor __BuildControlA922() {

@@ -13,7 +13,7 @@ namespace ASP {
         /// <summary>
         /// DebuggerNonUserCode makes the debugger step over this builder and every other one like
         /// it when Just My Code is on, so a breakpoint inside one is needed to stop here. Each call
-        /// returns a new anchor for the Conservancy Data Entry link.
+        /// returns a new anchor for the MicroPlan Data Entry link.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlAnchor __BuildControlA1() {
@@ -41,10 +41,9 @@ namespace ASP {
             // The literal becomes the anchor's only child, so it renders between <a> and </a> as
             // the visible link text.
             __parser.AddParsedSubObject(__ctrl1);
-             // In C#, @__ctrl and __ctrl are the same local, so the anchor itself is passed here.
              // Anchor builders pass false as the last element and literal builders pass true. The
              // numbers are passed through unchanged.
-             __PageInspector_SetTraceData(new object[] { __ctrl, null, 16644, 104, false });
+             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 16644, 104, false });
             return @__ctrl;
         }
         
@@ -55,7 +54,7 @@ namespace ASP {
             // A708 fills. Moving this fragment away from that pair leaves one item unclosed.
             @__ctrl = new System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t   <li>");
              // Every builder hands its control to __PageInspector_SetTraceData just before
-             // returning it. The method's result is never used.
+             // returning it.
              __PageInspector_SetTraceData(new object[] { @__ctrl, null, 16748, 20, true });
             return @__ctrl;
         }
@@ -79,7 +78,7 @@ namespace ASP {
             // that no sibling control already uses.
             this.A708 = @__ctrl;
              @__ctrl.ID = "A708";
-            // Conservancy Data Updation link. It is the second item of the first section.
+            // MicroPlan Data Updation link. It is the second item of the first section.
             @__ctrl.HRef = "dataentryedit.aspx";
             System.Web.UI.LiteralControl __ctrl1;
             // The text of control96 is the same as the other Data Updation labels, but each anchor
@@ -88,7 +87,7 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control96();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(__ctrl1);
-             __PageInspector_SetTraceData(new object[] { __ctrl, null, 16768, 113, false });
+             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 16768, 113, false });
             return @__ctrl;
         }
         
@@ -118,21 +117,21 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
             this.A14 = @__ctrl;
              @__ctrl.ID = "A14";
-            // Conservancy Report link. Its <li> is the last item of the first submenu, and
+            // MicroPlan Report link. Its <li> is the last item of the first submenu, and
             // control99 closes that submenu.
             @__ctrl.HRef = "reportconservancy.aspx";
             System.Web.UI.LiteralControl __ctrl1;
             __ctrl1 = this.__BuildControl__control98();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(__ctrl1);
-             __PageInspector_SetTraceData(new object[] { __ctrl, null, 16919, 112, false });
+             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 16919, 112, false });
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control99() {
             System.Web.UI.LiteralControl @__ctrl;
-            // Traced in order: </li> closes the Report item, </ul> closes the Conservancy submenu,
+            // Traced in order: </li> closes the Report item, </ul> closes the MicroPlan submenu,
             // and </li> closes its dropdown item. The fragment then opens a new li.dropdown with
             // the IEC Plan heading, a submenu <ul> and an empty <li> for A2. Any edit must keep
             // these opening and closing tags balanced. The heading link's href of javascript:;
@@ -164,7 +163,7 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control100();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(__ctrl1);
-             __PageInspector_SetTraceData(new object[] { __ctrl, null, 17353, 111, false });
+             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 17353, 111, false });
             return @__ctrl;
         }
         
@@ -203,7 +202,7 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control102();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(__ctrl1);
-             __PageInspector_SetTraceData(new object[] { __ctrl, null, 17484, 119, false });
+             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 17484, 119, false });
             return @__ctrl;
         }
         
@@ -237,7 +236,7 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control104();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(__ctrl1);
-             __PageInspector_SetTraceData(new object[] { __ctrl, null, 17641, 103, false });
+             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 17641, 103, false });
             return @__ctrl;
         }
         
@@ -274,7 +273,7 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control106();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(__ctrl1);
-             __PageInspector_SetTraceData(new object[] { __ctrl, null, 18055, 107, false });
+             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 18055, 107, false });
             return @__ctrl;
         }
         
@@ -309,7 +308,7 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control108();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(__ctrl1);
-             __PageInspector_SetTraceData(new object[] { __ctrl, null, 18201, 114, false });
+             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 18201, 114, false });
             return @__ctrl;
         }
         
@@ -344,7 +343,7 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control110();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(__ctrl1);
-             __PageInspector_SetTraceData(new object[] { __ctrl, null, 18354, 102, false });
+             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 18354, 102, false });
             return @__ctrl;
         }
         
@@ -381,7 +380,7 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control112();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(__ctrl1);
-             __PageInspector_SetTraceData(new object[] { __ctrl, null, 18751, 107, false });
+             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 18751, 107, false });
             return @__ctrl;
         }
         
@@ -415,7 +414,7 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control114();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(__ctrl1);
-             __PageInspector_SetTraceData(new object[] { __ctrl, null, 18897, 114, false });
+             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 18897, 114, false });
             return @__ctrl;
         }
         
@@ -449,7 +448,7 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control116();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(__ctrl1);
-             __PageInspector_SetTraceData(new object[] { __ctrl, null, 19050, 103, false });
+             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 19050, 103, false });
             return @__ctrl;
         }
         
@@ -487,7 +486,7 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control118();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(__ctrl1);
-             __PageInspector_SetTraceData(new object[] { __ctrl, null, 19459, 107, false });
+             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 19459, 107, false });
             return @__ctrl;
         }
         
@@ -521,7 +520,7 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control120();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(__ctrl1);
-             __PageInspector_SetTraceData(new object[] { __ctrl, null, 19605, 114, false });
+             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 19605, 114, false });
             return @__ctrl;
         }
         
@@ -556,7 +555,7 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control122();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(__ctrl1);
-             __PageInspector_SetTraceData(new object[] { __ctrl, null, 19737, 103, false });
+             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 19737, 103, false });
             return @__ctrl;
         }
         
@@ -593,7 +592,7 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control124();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(__ctrl1);
-             __PageInspector_SetTraceData(new object[] { __ctrl, null, 20143, 107, false });
+             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 20143, 107, false });
             return @__ctrl;
         }
         
@@ -627,7 +626,7 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control126();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(__ctrl1);
-             __PageInspector_SetTraceData(new object[] { __ctrl, null, 20289, 114, false });
+             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 20289, 114, false });
             return @__ctrl;
         }
         
@@ -662,7 +661,7 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control128();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(__ctrl1);
-             __PageInspector_SetTraceData(new object[] { __ctrl, null, 20421, 103, false });
+             __PageInspector_SetTraceData(new object[] { @__ctrl, null, 20421, 103, false });
             return @__ctrl;
         }
     }

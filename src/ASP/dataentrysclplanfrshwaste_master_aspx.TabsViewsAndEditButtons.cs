@@ -123,7 +123,7 @@ namespace ASP {
         }
         
         /// <summary>
-        /// Keeps the active tab out of sight.
+        /// Hidden label holding the active tab's name.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label @__BuildControltabact() {
@@ -138,7 +138,7 @@ namespace ASP {
         }
         
         /// <summary>
-        /// Keeps the record count out of sight.
+        /// Hidden label holding the record count.
         /// </summary>
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::System.Web.UI.WebControls.Label @__BuildControlcount() {
