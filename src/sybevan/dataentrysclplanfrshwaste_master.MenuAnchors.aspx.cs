@@ -1,6 +1,6 @@
 /*
- * The plan page's own frame: the menu anchors in its designer file, which the page's menu
- * builders assign, keep their markup visibility.
+ * The plan page's menu anchors: their fields, in the designer file beside this one, are assigned
+ * by the page's menu builders and keep their markup visibility.
  */
 using System;
 using System.Web;
